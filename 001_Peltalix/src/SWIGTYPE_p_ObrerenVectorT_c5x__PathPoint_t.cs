@@ -1,0 +1,26 @@
+namespace Peltalix {
+
+using global::System;
+using global::System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque pointer to a native vector of path points, as passed to StraightenPathPoints. It is not
+/// owned.
+/// </summary>
+public class SWIGTYPE_p_ObrerenVectorT_c5x__PathPoint_t {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_ObrerenVectorT_c5x__PathPoint_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_ObrerenVectorT_c5x__PathPoint_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_ObrerenVectorT_c5x__PathPoint_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

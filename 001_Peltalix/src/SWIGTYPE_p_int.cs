@@ -1,0 +1,25 @@
+namespace Peltalix {
+
+using global::System;
+using global::System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque pointer to a native int, as used by Simulation.SetSpeed. It owns nothing.
+/// </summary>
+public class SWIGTYPE_p_int {
+  private HandleRef swigCPtr;
+
+  public SWIGTYPE_p_int(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  public SWIGTYPE_p_int() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  public static HandleRef getCPtr(SWIGTYPE_p_int obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,206 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using Peltalix;
+using DralaDex.Classes;
+using DralaDex.Views; 
+
+namespace DralaDex.ViewModels
+{
+    /// <summary>
+    /// View model for the trim editor; every property reads or writes the TrimEditor model
+    /// directly, so it holds no state of its own and bindings see whatever the model currently
+    /// reports.
+    /// </summary>
+    public class TrimEditorViewModel : ViewModelBase<TrimEditor>
+    {
+        public string CurrentToolState
+        {
+            get
+            {
+                // Returned as the enum name so the view can bind on it as text.
+                return Model.GetCurrentCmdType().ToString();
+            }
+        }
+
+        public string CurrentMode
+        {
+            get
+            {
+                return Model.GetCurrentMode().ToString();
+            }
+        }
+
+        public ICommand SmartEditCommand { get; private set; }
+        public ICommand MovePointCommand { get; private set; }
+        public ICommand InsertPointCommand { get; private set; }
+        public ICommand RemovePointCommand { get; private set; }
+        public ICommand RemoveLoopCommand { get; private set; }
+        public ICommand MergeSplitLoopsCommand { get; private set; }
+        public ICommand CutLoopCommand { get; private set; }
+        public ICommand ToggleCornerCommand { get; private set; }
+        public ICommand SetArcStraightCommand { get; private set; }
+        public ICommand MoveMultiPointCommand { get; private set; }
+        public ICommand DoCornersCommand { get; private set; }
+        public ICommand DeleteCornersCommand { get; private set; }
+        public ICommand RepaintGraphicsCommand { get; private set; }
+        public ICommand CancelChangesCommand { get; private set; }
+        public ICommand ApplyChangesCommand { get; private set; }
+        public ICommand UndoCommand { get; private set; }
+        public ICommand RedoCommand { get; private set; }
+
+        /// <summary>
+        /// The two getter calls discard their results; the view is refreshed only through the two
+        /// change notifications, which make bindings re-read NbUndos and NbRedos from the model.
+        /// </summary>
+        public void RefreshRedoUndo()
+        {
+            Model.GetNbRedos();
+            Model.GetNbUndos();
+            OnPropertyChanged("NbUndos");
+            OnPropertyChanged("NbRedos");
+        }
+
+        /// <summary>
+        /// Display and debug toggles pass straight through to the model; the setters raise no
+        /// change notification, so a change made on the model side shows up only when the binding
+        /// next reads.
+        /// </summary>
+        public bool DrawBaseSurf
+        {
+            get { return Model.GetDrawBaseSurf(); }
+            set { Model.SetDrawBaseSurf(value); }
+        }
+
+        public bool DisplayPoints
+        {
+            get { return Model.GetDisplayPoints(); }
+            set { Model.SetDisplayPoints(value); }
+        }
+
+        public bool ShowOnly
+        {
+            get { return Model.GetShowOnly(); }
+            set { Model.SetShowOnly(value); }
+        }
+
+        public bool DoTrimCorners
+        {
+            get { return Model.GetDoTrimCorners(); }
+            set { Model.SetDoTrimCorners(value); }
+        }
+
+        public bool DebugMsgHits
+        {
+            get { return Model.GetDebugMsgHits(); }
+            set { Model.SetDebugMsgHits(value); }
+        }
+
+        public bool DebugNumbers
+        {
+            get { return Model.GetDebugNumbers(); }
+            set { Model.SetDebugNumbers(value); }
+        }
+
+        public bool UseKeyboardCommands
+        {
+            get { return Model.GetUseKeyboardCommands(); }
+            set { Model.SetUseKeyboardCommands(value); }
+        }
+
+        public bool AdaptedTessMode
+        {
+            get { return Model.GetAdaptedTessMode(); }
+            set { Model.SetAdaptedTessMode(value); }
+        }
+
+        public int NbUndos
+        {
+            get { return Model.GetNbUndos(); }
+        }
+
+        public int NbRedos
+        {
+            get { return Model.GetNbRedos(); }
+        }
+
+        /// <summary>
+        /// Always Hidden, so anything bound to it stays invisible but still takes its layout space.
+        /// </summary>
+        public Visibility IsDebug {
+            get { return Visibility.Hidden; }
+        }
+
+        /// <summary>
+        /// The int is cast straight to TrimEditor.CmdType, so a value outside that enum is passed
+        /// on unchecked.
+        /// </summary>
+        private void SetCommand(int Command)
+        {
+            Model.SetCurrentCmdType((TrimEditor.CmdType)Command);
+            // Raises "CurrentCmdType", which is not the name of the CurrentToolState property;
+            // bindings on CurrentToolState are not refreshed by this call.
+            OnPropertyChanged("CurrentCmdType");
+        }
+
+        private void DoSmartEdit()
+        {
+            SetCommand((int)TrimEditor.CmdType.SmartEdit);
+        }
+
+        private void DoMovePoint()
+        {
+            SetCommand((int)TrimEditor.CmdType.MovePoint);
+        }
+
+        private void DoInsertPoint()
+        {
+            SetCommand((int)TrimEditor.CmdType.InsertPoint);
+        }
+
+        private void DoRemovePoint()
+        {
+            SetCommand((int)TrimEditor.CmdType.RemovePoint);
+        }
+
+        private void DoRemoveLoop()
+        {
+            SetCommand((int)TrimEditor.CmdType.RemoveLoop);
+        }
+
+        private void DoMergeSplitLoops()
+        {
+            SetCommand((int)TrimEditor.CmdType.MergeSplitLoops);
+        }
+
+        private void DoCutLoop()
+        {
+            SetCommand((int)TrimEditor.CmdType.CutLoop);
+        }
+
+        private void DoToggleCorner()
+        {
+            SetCommand((int)TrimEditor.CmdType.ToggleCorner);
+        }
+
+        private void DoSetArcStraight()
+        {
+            SetCommand((int)TrimEditor.CmdType.SetArcStraight);
+        }
+
+        /// <summary>
+        /// Undo and redo change the counts, so the refresh has to follow the model call.
+        /// </summary>
+        private void DoUndo()
+        {
+            Model.Undo();
+            RefreshRedoUndo();
+        }
+
+        private void DoRedo()
+        {
+            Model.Redo();
+            RefreshRedoUndo();
+        }
+    }
+}
