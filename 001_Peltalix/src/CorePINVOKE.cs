@@ -379,8 +379,62 @@ class CorePINVOKE {
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CopyPathOperator_SWIGUpcast")]
   public static extern global::System.IntPtr CopyPathOperator_SWIGUpcast(global::System.IntPtr jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_Create")]
+  public static extern void CreateEdges_Create(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_DefaultConfig")]
+  public static extern void CreateEdges_DefaultConfig(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_GetAllEdges")]
+  public static extern int CreateEdges_GetAllEdges(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_GetNbRedos")]
+  public static extern int CreateEdges_GetNbRedos(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_GetNbUndos")]
+  public static extern int CreateEdges_GetNbUndos(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_GetSplLinArc")]
+  public static extern int CreateEdges_GetSplLinArc(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_GetTChord")]
+  public static extern double CreateEdges_GetTChord(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_GetTolConf")]
+  public static extern double CreateEdges_GetTolConf(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_New")]
+  public static extern global::System.IntPtr CreateEdges_New();
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_Redo")]
+  public static extern void CreateEdges_Redo(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_SWIGUpcast")]
+  public static extern global::System.IntPtr CreateEdges_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_SetAllEdges")]
+  public static extern void CreateEdges_SetAllEdges(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_SetSplLinArc")]
+  public static extern void CreateEdges_SetSplLinArc(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_SetTChord")]
+  public static extern void CreateEdges_SetTChord(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_SetTolConf")]
+  public static extern void CreateEdges_SetTolConf(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_CreateEdges_Undo")]
+  public static extern void CreateEdges_Undo(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_DK_GRAY_get")]
   public static extern int DK_GRAY_get();
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_DebugWindowModel_New")]
+  public static extern global::System.IntPtr DebugWindowModel_New();
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_DebugWindowModel_SWIGUpcast")]
+  public static extern global::System.IntPtr DebugWindowModel_SWIGUpcast(global::System.IntPtr jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_FindLocationIndex")]
   public static extern int FindLocationIndex(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -525,6 +579,36 @@ class CorePINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_FixtureCfg_tolerance_set")]
   public static extern void FixtureCfg_tolerance_set(global::System.Runtime.InteropServices.HandleRef jarg1, double jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_BuildHolders")]
+  public static extern void Fixture_BuildHolders(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_CreateGeometry")]
+  public static extern void Fixture_CreateGeometry(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_EditLayout")]
+  public static extern void Fixture_EditLayout(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_GetShowHiddenOutline")]
+  public static extern bool Fixture_GetShowHiddenOutline(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_IsLayoutDefined")]
+  public static extern bool Fixture_IsLayoutDefined(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_New")]
+  public static extern global::System.IntPtr Fixture_New();
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_SWIGUpcast")]
+  public static extern global::System.IntPtr Fixture_SWIGUpcast(global::System.IntPtr jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_SetShowHiddenOutline")]
+  public static extern void Fixture_SetShowHiddenOutline(global::System.Runtime.InteropServices.HandleRef jarg1, bool jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_cfg_get")]
+  public static extern global::System.IntPtr Fixture_cfg_get();
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_Fixture_cfg_set")]
+  public static extern void Fixture_cfg_set(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_FuncPathOperator_Run__SWIG_0")]
   public static extern void FuncPathOperator_Run__SWIG_0(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
@@ -2574,6 +2658,15 @@ class CorePINVOKE {
 
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_delete_CopyPathOperator")]
   public static extern void delete_CopyPathOperator(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_delete_CreateEdges")]
+  public static extern void delete_CreateEdges(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_delete_DebugWindowModel")]
+  public static extern void delete_DebugWindowModel(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_delete_Fixture")]
+  public static extern void delete_Fixture(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_delete_FixtureCfg")]
   public static extern void delete_FixtureCfg(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -5,6 +5,70 @@
 
 using namespace c5x;
 
+SWIGEXPORT void CSharp_Peltalix_CreateEdges_Create(void *jarg1) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_CreateEdges_DefaultConfig(void *jarg1) {
+}
+
+SWIGEXPORT int CSharp_Peltalix_CreateEdges_GetAllEdges(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT int CSharp_Peltalix_CreateEdges_GetNbRedos(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT int CSharp_Peltalix_CreateEdges_GetNbUndos(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT int CSharp_Peltalix_CreateEdges_GetSplLinArc(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT double CSharp_Peltalix_CreateEdges_GetTChord(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT double CSharp_Peltalix_CreateEdges_GetTolConf(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT void *CSharp_Peltalix_CreateEdges_New() {
+  return 0;
+}
+
+SWIGEXPORT void CSharp_Peltalix_CreateEdges_Redo(void *jarg1) {
+}
+
+SWIGEXPORT void *CSharp_Peltalix_CreateEdges_SWIGUpcast(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT void CSharp_Peltalix_CreateEdges_SetAllEdges(void *jarg1, int jarg2) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_CreateEdges_SetSplLinArc(void *jarg1, int jarg2) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_CreateEdges_SetTChord(void *jarg1, double jarg2) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_CreateEdges_SetTolConf(void *jarg1, double jarg2) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_CreateEdges_Undo(void *jarg1) {
+}
+
+SWIGEXPORT void *CSharp_Peltalix_DebugWindowModel_New() {
+  return 0;
+}
+
+SWIGEXPORT void *CSharp_Peltalix_DebugWindowModel_SWIGUpcast(void *jarg1) {
+  return 0;
+}
+
 SWIGEXPORT void CSharp_Peltalix_FixtureCfg_Do(void *jarg1, void *jarg2) {
 }
 
@@ -167,6 +231,41 @@ SWIGEXPORT double CSharp_Peltalix_FixtureCfg_tolerance_get(void *jarg1) {
 }
 
 SWIGEXPORT void CSharp_Peltalix_FixtureCfg_tolerance_set(void *jarg1, double jarg2) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_Fixture_BuildHolders(void *jarg1) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_Fixture_CreateGeometry(void *jarg1) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_Fixture_EditLayout(void *jarg1) {
+}
+
+SWIGEXPORT unsigned int CSharp_Peltalix_Fixture_GetShowHiddenOutline(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT unsigned int CSharp_Peltalix_Fixture_IsLayoutDefined(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT void *CSharp_Peltalix_Fixture_New() {
+  return 0;
+}
+
+SWIGEXPORT void *CSharp_Peltalix_Fixture_SWIGUpcast(void *jarg1) {
+  return 0;
+}
+
+SWIGEXPORT void CSharp_Peltalix_Fixture_SetShowHiddenOutline(void *jarg1, unsigned int jarg2) {
+}
+
+SWIGEXPORT void *CSharp_Peltalix_Fixture_cfg_get() {
+  return 0;
+}
+
+SWIGEXPORT void CSharp_Peltalix_Fixture_cfg_set(void *jarg1) {
 }
 
 SWIGEXPORT void CSharp_Peltalix_JuncSurf_CreateCorners(void *jarg1) {
@@ -376,6 +475,15 @@ SWIGEXPORT void CSharp_Peltalix_TrimEditor_SetUseKeyboardCommands(void *jarg1, u
 }
 
 SWIGEXPORT void CSharp_Peltalix_TrimEditor_Undo(void *jarg1) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_delete_CreateEdges(void *jarg1) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_delete_DebugWindowModel(void *jarg1) {
+}
+
+SWIGEXPORT void CSharp_Peltalix_delete_Fixture(void *jarg1) {
 }
 
 SWIGEXPORT void CSharp_Peltalix_delete_FixtureCfg(void *jarg1) {
