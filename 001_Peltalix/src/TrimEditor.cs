@@ -189,7 +189,8 @@ public class TrimEditor : ModelBase {
     ToggleCornerCmd,
     SetArcStraightCmd,
     MoveMultiPointCmd,
-    CutLoopCmd
+    CutLoopCmd,
+    SmartEdit
   }
 
   public enum CurrentMode {
