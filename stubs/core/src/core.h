@@ -167,6 +167,8 @@ struct PathGroup {
   uuid toolParamId;
   std::map<std::string, std::string> syncParams;
   std::string pathsGeomChecksum;
+  bool isDefault = false;
+  std::weak_ptr<struct PathDatabase> db;          /* the database it was added to */
 };
 typedef std::shared_ptr<PathGroup> PathGroupPtr;
 
