@@ -160,7 +160,7 @@ namespace Peltalix.Tests
         }
 
         [Fact]
-        public void UploadFilesPostsFieldsAndFileAsMultipartForm()
+        public async Task UploadFilesPostsFieldsAndFileAsMultipartForm()
         {
             int port = FreePort();
             using var listener = new HttpListener();
@@ -180,7 +180,7 @@ namespace Peltalix.Tests
             var fields = new NameValueCollection { { "uiid", "u-42" }, { "message", "It works" } };
             var file = new UploadFile { ContentType = "application/octet-stream", Filename = "log.txt", Name = "at", Stream = new MemoryStream(Encoding.UTF8.GetBytes("file body")) };
             byte[] response = UploadFile.UploadFiles($"http://127.0.0.1:{port}/submit.php", new List<UploadFile> { file }, fields);
-            Assert.True(server.Wait(TimeSpan.FromSeconds(10)));
+            await server.WaitAsync(TimeSpan.FromSeconds(10));
 
             Assert.Equal("Okay\r\n", Encoding.UTF8.GetString(response));
             Assert.StartsWith("multipart/form-data", contentType);
