@@ -1,0 +1,181 @@
+// Path geometry (job 3) and the Core calls (job 4), through the wrappers into the engine stand-in.
+using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace Peltalix.Tests {
+
+public class GeomTests : IDisposable {
+  readonly List<IntPtr> native = new List<IntPtr>();
+
+  IntPtr Alloc(int bytes) {
+    IntPtr p = Marshal.AllocHGlobal(bytes);
+    native.Add(p);
+    return p;
+  }
+
+  public void Dispose() {
+    foreach (IntPtr p in native) Marshal.FreeHGlobal(p);
+  }
+
+  // A Point3D as the engine takes it: three doubles.
+  SWIGTYPE_p_Point3D Pt(double x, double y, double z) {
+    IntPtr p = Alloc(24);
+    Marshal.Copy(new[] { x, y, z }, 0, p, 3);
+    return new SWIGTYPE_p_Point3D(p, false);
+  }
+
+  static double[] Xyz(SWIGTYPE_p_Point3D p) {
+    var v = new double[3];
+    Marshal.Copy(SWIGTYPE_p_Point3D.getCPtr(p).Handle, v, 0, 3);
+    return Array.ConvertAll(v, d => Math.Round(d, 6));
+  }
+
+  // A polyline curve as the host hands it over: shared_ptr<ICurve>, ICurve = vector<Point3D>.
+  SWIGTYPE_p_std__shared_ptrT_c5x__ICurve_t Curve(params double[] xyz) {
+    IntPtr pts = Alloc(xyz.Length * 8), vec = Alloc(3 * IntPtr.Size), sp = Alloc(2 * IntPtr.Size);
+    Marshal.Copy(xyz, 0, pts, xyz.Length);
+    Marshal.WriteIntPtr(vec, 0, pts);
+    Marshal.WriteIntPtr(vec, IntPtr.Size, pts + xyz.Length * 8);
+    Marshal.WriteIntPtr(vec, 2 * IntPtr.Size, pts + xyz.Length * 8);
+    Marshal.WriteIntPtr(sp, 0, vec);
+    Marshal.WriteIntPtr(sp, IntPtr.Size, IntPtr.Zero);
+    return new SWIGTYPE_p_std__shared_ptrT_c5x__ICurve_t(sp, false);
+  }
+
+  // L-shaped path of two sub-curves: (0,0,0)-(10,0,0)-(10,10,0), then (10,10,0)-(0,10,0).
+  PathGeom Build() {
+    var g = new PathGeom();
+    foreach (var c in new[] { Curve(0, 0, 0, 10, 0, 0, 10, 10, 0), Curve(10, 10, 0, 0, 10, 0) }) {
+      var sc = new PathGeom.SubCurve();
+      sc.Init(c);
+      g.AddSubCurve(sc);
+    }
+    return g;
+  }
+
+  static (int, double) L(PathLocation l) => (l.Index(), Math.Round(l.Param(), 9));
+
+  [Fact]
+  public void GeometryFromSubCurvesAndControlPoints() {
+    var sc = new PathGeom.SubCurve();
+    sc.Init(Curve(0, 0, 0, 10, 0, 0, 10, 10, 0));
+    Assert.Equal((0.0, 2.0, 20.0), (sc.start, sc.end, sc.length));
+    using var g = new PathGeom(0.01, 0.1);
+    g.AddSubCurve(sc);
+    var sc2 = new PathGeom.SubCurve();
+    sc2.Init(Curve(10, 10, 0, 0, 10, 0));
+    g.AddSubCurve(sc2);
+    Assert.Equal(30, g.Length(), 9);
+    Assert.Equal(3, g.CountSpans());
+    Assert.Equal((1, 1.0), L(g.End()));
+    Assert.Equal((1, 1.0), L(g.GetRange().End()));
+    Assert.True(g.InsertCtrVector(new PathLocation(1, 1), Pt(1, 0, 0)));
+    Assert.True(g.SetAxisAngles(new PathLocation(0, 0), 0, 0, 20));
+    var loc = new PathLocation();
+    Assert.True(g.CurvilinearToLocation(25, loc));
+    Assert.Equal((1, 0.5), L(loc));
+    Assert.True(g.CurvilinearToLocation(0, 15, loc));
+    Assert.Equal((0, 1.5), L(loc));
+    // Halfway between the control vectors, axis and head angle are interpolated.
+    var pp = new PathPoint();
+    Assert.True(g.GetPointInfo(loc, pp));
+    Assert.Equal(new[] { 10.0, 5, 0 }, Xyz(pp.pt));
+    Assert.Equal(new[] { 0.707107, 0, 0.707107 }, Xyz(pp.tax));
+    Assert.Equal((15.0, 10.0, false), (pp.curvilinear, pp.angHeader, pp.isAxis));
+    // Reversed: starts where it ended, the control vectors follow their points.
+    g.Reverse();
+    Assert.Equal(30, g.Length(), 9);
+    Assert.True(g.GetPointInfo(g.Start(), pp));
+    Assert.Equal(new[] { 0.0, 10, 0 }, Xyz(pp.pt));
+    Assert.Equal(new[] { 1.0, 0, 0 }, Xyz(pp.tax));
+    Assert.True(pp.isAxis);
+    Assert.True(g.IsCtrVector(new PathLocation(1, 2)));
+  }
+
+  [Fact]
+  public void CoreFiltersPathsFindsIndicesAndExtendsRanges() {
+    using var g = Build();
+    g.InsertCtrVector(new PathLocation(0, 1), Pt(0, 0, 1));
+    g.InsertCtrVector(new PathLocation(1, 1), Pt(0, 1, 0));
+    var tess = g.GetTessellation();
+    Assert.Equal(3, Core.FindLocationIndex(tess, new PathLocation(1, 0.5)));
+    Assert.Equal(-1, Core.FindLocationIndex(tess, new PathLocation(-1, 0)));
+
+    // A path whose base geometry is converted from those points.
+    var full = new Path();
+    var da = new PathGeom.DirectAccess(full.GetBasePathGeom());
+    Core.ConvertPathPointListToCurves(tess, da.GetSubCurves(), da.GetCtrPts(), 0.01, 0.1);
+    da.MarkModified();
+    Assert.Equal(30, full.Length(), 9);
+    var ext = new PathRange();
+    Assert.True(Core.GetExtendedRange(ext, full, new PathLocation(0, 2.5), ExtRangeMode.ExtRangeMultiple));
+    Assert.Equal(((0, 1.0), (0, 4.0)), (L(ext.Start()), L(ext.End())));
+    Assert.True(Core.GetExtendedRange(ext, full, new PathLocation(0, 0.5), ExtRangeMode.ExtRangeMultiple));
+    Assert.Equal(((0, 0.0), (0, 1.0)), (L(ext.Start()), L(ext.End())));
+    Assert.False(Core.GetExtendedRange(ext, full, new PathLocation(0, 9), ExtRangeMode.ExtRangePoint));
+
+    var empty = new Path();
+    var off = new Path();
+    off.Check(false);
+    var list = new ObrerenVectorPathPtr { full, empty, off };
+    var outList = new ObrerenVectorPathPtr();
+    Assert.Equal(1, Core.GetFilteredPathes(list, true, true, outList));
+    Assert.Equal(2, Core.GetFilteredPathes(list, true, false, outList));
+    Assert.True(Core.IsAllChecked(outList));
+    Assert.Equal(3, Core.GetFilteredPathes(list, false, false, outList));
+    Assert.False(Core.IsAllChecked(list));
+  }
+
+  [Fact]
+  public void InvalidLocationsAreRefusedAndBadArgumentsThrow() {
+    using var g = Build();
+    var bad = new PathLocation(2, 0);
+    Assert.False(g.IsValidLocation(bad));
+    Assert.False(g.IsValidLocation(new PathLocation(0, 2.5)));
+    Assert.False(g.GetPointInfo(bad, new PathPoint()));
+    Assert.False(g.InsertCtrVector(bad, Pt(0, 0, 1)));
+    Assert.False(g.CurvilinearToLocation(31, new PathLocation()));
+    Assert.False(g.Cut(bad));
+    Assert.Equal(30, g.Length(), 9);
+    Assert.Throws<IndexOutOfRangeException>(() => g.CurvilinearToLocation(2, 1, new PathLocation()));
+    Assert.Throws<ArgumentNullException>(() => g.IsValidLocation(null));
+    Assert.Throws<ArgumentNullException>(() => g.AddSubCurve(new PathGeom.SubCurve()));
+    Assert.True(g.IsValidLocation(new PathLocation(1, 1)));
+  }
+
+  [Fact]
+  public void ControlVectorsTwinsAndNavigation() {
+    using var g = Build();
+    g.InsertCtrVector(new PathLocation(0, 1), Pt(0, 0, 1));
+    g.InsertCtrVector(new PathLocation(1, 0), Pt(0, 0, 1));
+    Assert.False(g.InsertCtrVector(new PathLocation(0, 1)));
+    // The end of sub-curve 0 and the start of sub-curve 1 are connected twins.
+    var twin = new PathLocation();
+    Assert.True(g.GetTwinLocation(new PathLocation(0, 2), twin));
+    Assert.Equal((1, 0.0), L(twin));
+    Assert.False(g.GetTwinLocation(new PathLocation(0, 1), twin));
+    var st = new PathGeom.CtrPtStatus();
+    g.GetCtrPtStatus(new PathLocation(0, 2), st);
+    Assert.Equal((-1, true, true, true, false, true), (st.indexCtrPt, st.hasTwin, st.isTwinConnected, st.isTwinCtrVector, st.isDoubleCrPtInsertable, st.isCtrPtInsertable));
+    var found = new PathLocation();
+    Assert.True(g.NextCtrVector(new PathLocation(0, 0), found));
+    Assert.Equal((0, 1.0), L(found));
+    Assert.False(g.NextCtrVector(new PathLocation(1, 0), found));
+    Assert.True(g.NextCtrVectorCircular(new PathLocation(1, 0), found));
+    Assert.Equal((0, 1.0), L(found));
+    Assert.True(g.NextCtrVector(new PathLocation(1, 0.5), found, false));
+    Assert.Equal((1, 0.0), L(found));
+    Assert.True(g.RemoveCtrVector(new PathLocation(1, 0)));
+    Assert.False(g.RemoveCtrVector(new PathLocation(1, 0)));
+    // Keeping the second side re-indexes what is kept.
+    Assert.True(g.Cut(new PathLocation(0, 1.5), false));
+    Assert.Equal(15, g.Length(), 9);
+    Assert.Equal((0, 1.5), L(g.Start()));
+    Assert.Equal((1, 1.0), L(g.End()));
+    Assert.False(g.SetStartPoint(new PathLocation(1, 0.5)));
+  }
+}
+
+}
