@@ -55,6 +55,15 @@ public class GeomTests : IDisposable {
     return g;
   }
 
+  // A path whose base geometry is converted from the points of g.
+  static Path PathFrom(PathGeom g) {
+    var p = new Path();
+    var da = new PathGeom.DirectAccess(p.GetBasePathGeom());
+    Core.ConvertPathPointListToCurves(g.GetTessellation(), da.GetSubCurves(), da.GetCtrPts(), 0.01, 0.1);
+    da.MarkModified();
+    return p;
+  }
+
   static (int, double) L(PathLocation l) => (l.Index(), Math.Round(l.Param(), 9));
 
   [Fact]
@@ -103,11 +112,7 @@ public class GeomTests : IDisposable {
     Assert.Equal(3, Core.FindLocationIndex(tess, new PathLocation(1, 0.5)));
     Assert.Equal(-1, Core.FindLocationIndex(tess, new PathLocation(-1, 0)));
 
-    // A path whose base geometry is converted from those points.
-    var full = new Path();
-    var da = new PathGeom.DirectAccess(full.GetBasePathGeom());
-    Core.ConvertPathPointListToCurves(tess, da.GetSubCurves(), da.GetCtrPts(), 0.01, 0.1);
-    da.MarkModified();
+    var full = PathFrom(g);
     Assert.Equal(30, full.Length(), 9);
     var ext = new PathRange();
     Assert.True(Core.GetExtendedRange(ext, full, new PathLocation(0, 2.5), ExtRangeMode.ExtRangeMultiple));
@@ -175,6 +180,43 @@ public class GeomTests : IDisposable {
     Assert.Equal((0, 1.5), L(g.Start()));
     Assert.Equal((1, 1.0), L(g.End()));
     Assert.False(g.SetStartPoint(new PathLocation(1, 0.5)));
+  }
+
+  [Fact]
+  public void IteratorsWalkPointsSpansAndAxesAcrossPaths() {
+    using var g = Build();
+    g.InsertCtrVector(new PathLocation(0, 1), Pt(0, 0, 1));
+    g.InsertCtrVector(new PathLocation(1, 1), Pt(0, 0, 1));
+    Path a = PathFrom(g), b = PathFrom(g);
+    // Five points a path, the empty path between them skipped.
+    var it = new PathPointIterator();
+    it.Init(new ObrerenVectorPathPtr { a, new Path(), b });
+    int n = 1;
+    while (it.Next()) n++;
+    Assert.Equal(10, n);
+    Assert.True(it.HasReachedEnd());
+    it.ResetPos(false);
+    Assert.False(it.NextInCurrentPath());
+    Assert.True(it.NextInCurrentPath(false));
+    Assert.Equal(b.id.ToString(), it.CurrentPath().id.ToString());
+    it.SetCurrentPos(a, new PathLocation(0, 2.5));
+    Assert.Equal(new[] { 10.0, 10, 0 }, Xyz(it.CurrentPathPoint().pt));
+    Assert.True(it.NextInCurrentPath());
+    Assert.Equal((0, 3.0), L(it.CurrentLocation()));
+
+    var ax = new AxisIterator(new PathRange(new PathLocation(0, 0.5), new PathLocation(0, 4)), a);
+    Assert.Equal((0, 1.0), L(ax.Next().loc));
+    Assert.Equal((0, 4.0), L(ax.Next().loc));
+    Assert.Null(ax.Next());
+    var spans = new PathSpanIterator(a.GetFinalPathGeom());
+    var span = new PathRange();
+    int k = 0;
+    while (spans.Next(span)) k++;
+    Assert.Equal((4, (0, 3.0)), (k, L(span.Start())));
+
+    Assert.True(a.Reverse());
+    Assert.True(a.IsAxis(new PathLocation(0, 0)));
+    Assert.False(a.SetClosedPathStartPoint(new PathLocation(0, 1)));
   }
 }
 

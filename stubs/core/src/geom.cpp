@@ -206,9 +206,17 @@ void Append(PathGeom &dst, const PathGeom &src) {
   dst.Update();
 }
 
+/* Raises IndexOutOfRange for a range that is not on g. */
+bool CheckRange(const PathGeom &g, const PathRange &r) {
+  if (g.IsValid(r.start) && g.IsValid(r.end)) return true;
+  SWIG_CSharpSetPendingException(SWIG_CSharpIndexOutOfRangeException, "range is not on the path");
+  return false;
+}
+
 /* Replaces the range of g by piece; out gets the range of the piece in the result. */
 void Replace(PathGeom &g, const PathRange &range, const PathGeom &piece, PathRange *out) {
   PathRange r = Resolved(g, range);
+  if (!g.IsEmpty() && !CheckRange(g, r)) return;
   if (r.end < r.start) std::swap(r.start, r.end);
   PathGeom res = Extract(g, g.Start(), r.start, false);
   int n0 = (int)res.subCurves.size();
@@ -298,31 +306,32 @@ struct PointIter {
   std::vector<PathPoint> pts;
   PathPoint cur;
   bool end = true;
-  void Load(int ip) { iPath = ip; pts = Tess(*paths[ip]->Final()); }
-  bool Step(bool forward, bool samePath) {
-    if (end || iPath < 0) return false;
-    int k = iPt + (forward ? 1 : -1);
-    if (k >= 0 && k < (int)pts.size()) { iPt = k; cur = pts[k]; return true; }
-    if (samePath) return false;
-    for (int ip = iPath + (forward ? 1 : -1); ip >= 0 && ip < (int)paths.size(); ip += forward ? 1 : -1) {
-      Load(ip);
-      if (!pts.empty()) { iPt = forward ? 0 : (int)pts.size() - 1; cur = pts[iPt]; return true; }
+  std::vector<PathPoint> Points(int ip) const { return paths[ip] ? Tess(*paths[ip]->Final()) : std::vector<PathPoint>(); }
+  void Load(int ip) { iPath = ip; pts = Points(ip); }
+  /* moves to the first (or last) point of the first non-empty path from ip on, in that direction */
+  bool Seek(int ip, bool forward) {
+    for (; ip >= 0 && ip < (int)paths.size(); ip += forward ? 1 : -1) {
+      std::vector<PathPoint> t = Points(ip);
+      if (t.empty()) continue;
+      iPath = ip;
+      pts = t;
+      iPt = forward ? 0 : (int)pts.size() - 1;
+      cur = pts[iPt];
+      end = false;
+      return true;
     }
     end = true;
     return false;
   }
+  bool Step(bool forward, bool samePath) {
+    if (end || iPath < 0) return false;
+    int k = iPt + (forward ? 1 : -1);
+    if (k >= 0 && k < (int)pts.size()) { iPt = k; cur = pts[k]; return true; }
+    return samePath ? false : Seek(iPath + (forward ? 1 : -1), forward);
+  }
   void Reset(bool atStart) {
-    end = true;
     iPath = iPt = -1;
-    for (int n = (int)paths.size(), j = 0; j < n; j++) {
-      Load(atStart ? j : n - 1 - j);
-      if (pts.empty()) continue;
-      iPt = atStart ? 0 : (int)pts.size() - 1;
-      cur = pts[iPt];
-      end = false;
-      return;
-    }
-    iPath = -1;
+    Seek(atStart ? 0 : (int)paths.size() - 1, atStart);
   }
 };
 
@@ -381,7 +390,7 @@ struct OffsetCornerMode { };
 
 /* Which native function window was opened last (the stand-in opens no window). */
 int openedFunc = -1;
-bool tookRights = false;
+bool tookRights = false;   /* opened with the rights: no other function can run */
 
 }  // namespace
 
@@ -458,7 +467,7 @@ SWIGEXPORT int CSharp_Peltalix_M_PATH_TILT_LENGTH_get() { return 5; }
 /* ---- Core statics ---- */
 
 SWIGEXPORT unsigned int CSharp_Peltalix_CanC5XFuncRun(int jarg1) {
-  return openedFunc < 0 || openedFunc == jarg1;
+  return openedFunc < 0 || !tookRights || openedFunc == jarg1;
 }
 
 SWIGEXPORT unsigned int CSharp_Peltalix_IsC5XRunning() {
@@ -467,6 +476,7 @@ SWIGEXPORT unsigned int CSharp_Peltalix_IsC5XRunning() {
 
 SWIGEXPORT void CSharp_Peltalix_OpenC5XUI(int jarg1) {
   openedFunc = jarg1;
+  tookRights = true;
 }
 
 SWIGEXPORT void CSharp_Peltalix_OpenC5XWpfUI__SWIG_0(int jarg1, unsigned int jarg2) {
@@ -781,6 +791,7 @@ SWIGEXPORT void CSharp_Peltalix_PathGeom_ExtractSubPath(void *jarg1, void *jarg2
   SWIG_NULLCHECK(jarg3, );
   const PathGeom &g = GEOM(jarg1);
   PathRange r = Resolved(g, *(PathRange *)jarg2);
+  if (!CheckRange(g, r)) return;
   SP<PathGeom>(jarg3) = std::make_shared<PathGeom>(Extract(g, r.start, r.end, true));
 }
 
