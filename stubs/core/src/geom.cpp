@@ -67,9 +67,13 @@ void FromPoints(const std::vector<PathPoint> &pts, int curveIndex, std::vector<S
     }
 }
 
+/* A sub-curve without its curve is a null argument. */
 bool NullCurve(const std::vector<SubCurve> &v) {
   for (const SubCurve &sc : v)
-    if (!sc.curve) return true;
+    if (!sc.curve) {
+      SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "curve is null", 0);
+      return true;
+    }
   return false;
 }
 
@@ -495,7 +499,7 @@ SWIGEXPORT void CSharp_Peltalix_ComputeCtrPtsForCurves(void *jarg1, void *jarg2)
   SWIG_NULLCHECK(jarg2, );
   PathGeom g;
   g.subCurves = *(std::vector<SubCurve> *)jarg1;
-  if (NullCurve(g.subCurves)) { SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "curve is null", 0); return; }
+  if (NullCurve(g.subCurves)) return;
   g.ctrPts = *(std::vector<CtrPoint> *)jarg2;
   SortCtr(g);
   g.Update();
@@ -636,7 +640,7 @@ SWIGEXPORT void CSharp_Peltalix_ReverseSubCurves(void *jarg1) {
   SWIG_NULLCHECK(jarg1, );
   PathGeom g;
   g.subCurves = *(std::vector<SubCurve> *)jarg1;
-  if (NullCurve(g.subCurves)) { SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "curve is null", 0); return; }
+  if (NullCurve(g.subCurves)) return;
   g.Reverse();
   *(std::vector<SubCurve> *)jarg1 = g.subCurves;
 }
@@ -667,7 +671,7 @@ VALUE_FIELD(M_sewNext_ixtp, M_sewNext, int, ixtp)
 SWIGEXPORT void CSharp_Peltalix_PathGeom_AddSubCurve__SWIG_0(void *jarg1, void *jarg2, unsigned int jarg3) {
   SWIG_NULLCHECK(jarg2, );
   SubCurve sc = *(SubCurve *)jarg2;
-  if (!sc.curve) { SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "curve is null", 0); return; }
+  if (NullCurve({sc})) return;
   PathGeom &g = GEOM(jarg1);
   if (jarg3) {
     g.subCurves.insert(g.subCurves.begin(), sc);
@@ -1030,7 +1034,7 @@ SWIGEXPORT void CSharp_Peltalix_PathGeom_ModifyRange__SWIG_2(void *jarg1, void *
   SWIG_NULLCHECK(jarg4, );
   PathGeom piece;
   piece.subCurves = *(std::vector<SubCurve> *)jarg3;
-  if (NullCurve(piece.subCurves)) { SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "curve is null", 0); return; }
+  if (NullCurve(piece.subCurves)) return;
   piece.ctrPts = *(std::vector<CtrPoint> *)jarg4;
   SortCtr(piece);
   piece.Update();
@@ -1077,7 +1081,7 @@ SWIGEXPORT void CSharp_Peltalix_PathGeom_ReplaceCurve(void *jarg1, int jarg2, vo
   PathGeom &g = GEOM(jarg1);
   SWIG_INDEXCHECK(jarg2, g.subCurves.size(), );
   SubCurve sc = *(SubCurve *)jarg3;
-  if (!sc.curve) { SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "curve is null", 0); return; }
+  if (NullCurve({sc})) return;
   g.subCurves[jarg2] = sc;
   g.ctrPts.erase(std::remove_if(g.ctrPts.begin(), g.ctrPts.end(), [&](const CtrPoint &c) { return c.loc.index == jarg2 && !g.IsValid(c.loc); }), g.ctrPts.end());
   g.Update();
@@ -1635,7 +1639,7 @@ SWIGEXPORT void *CSharp_Peltalix_new_PathGeom__SWIG_8(void *jarg1) {
 SWIGEXPORT void *CSharp_Peltalix_new_PathGeom__SWIG_9(void *jarg1, void *jarg2, double jarg3, double jarg4) {
   SWIG_NULLCHECK(jarg1, 0);
   SWIG_NULLCHECK(jarg2, 0);
-  if (NullCurve(*(std::vector<SubCurve> *)jarg1)) { SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "curve is null", 0); return 0; }
+  if (NullCurve(*(std::vector<SubCurve> *)jarg1)) return 0;
   PathGeom *g = new PathGeom;
   g->subCurves = *(std::vector<SubCurve> *)jarg1;
   g->ctrPts = *(std::vector<CtrPoint> *)jarg2;
