@@ -1,5 +1,5 @@
 using DralaDex.Classes;
-using DralaDex.Classes.NotificationSystem;
+using static DralaDex.Classes.NotificationSystem;
 using DralaDex.Converters;  
 using DralaDex.Controls;
 using DralaDex.Views;
@@ -60,7 +60,7 @@ namespace DralaDex.Framework
             System.Windows.Forms.Help.ShowHelp(null, Parameters.HelpFileName, System.Windows.Forms.HelpNavigator.TopicId, HelpId);
         }
 
-        public object dynaDataContext
+        public dynamic dynaDataContext
         {
             get
             {

@@ -50,7 +50,7 @@ namespace DralaDex.ViewModels
             // Trigger the CurrentPathChanged
             // event only for the CurrentPathChange
             // event.
-            if (change.id == Workbench.Change.EChange.CurrentPathChange)
+            if (change.id == Workbench.Change.EChange.CurrentPathChanged)
                 if (CurrentPathChanged != null)
                     CurrentPathChanged();
         }

@@ -6,8 +6,8 @@ using DralaDex.Framework;
 namespace DralaDex.ViewModels
 {
     /// <summary>
-    /// Commands are declared but never assigned in this class, so any binding to them receives
-    /// null.
+    /// SelectWholePart and InvertCurrentSelection have no model call and are not assigned, so a
+    /// binding to them receives null.
     /// </summary>
     public class CreateEdgesViewModel : ViewModelBase<Peltalix.CreateEdges>
     {
@@ -114,6 +114,15 @@ namespace DralaDex.ViewModels
         #endregion
 
         #region Methods
+        //constructor
+        public CreateEdgesViewModel(Peltalix.CreateEdges model) : base(model)
+        {
+            CreateEdgesCommand = new DelegateCommand(DoCreateEdges);
+            UndoCommand = new DelegateCommand(Undo);
+            RedoCommand = new DelegateCommand(Redo);
+            DefaultCommand = new DelegateCommand(DefaultConfig);
+            ControlsAreEnabled = true;
+        }
 
         /// <summary>
         /// Controls are disabled during the model call. Because the call is synchronous on the UI

@@ -6,8 +6,8 @@ using DralaDex.Framework;
 namespace DralaDex.ViewModels
 {
     /// <summary>
-    /// Commands are declared but never assigned here, so the Undo, Redo and mode methods are
-    /// unreachable through bindings as shown.
+    /// The constructor assigns the commands to the Undo, Redo and mode methods and to the model's
+    /// corner calls.
     /// </summary>
     public class JuncSurfViewModel : ViewModelBase<Peltalix.JuncSurf>
     {
@@ -48,6 +48,18 @@ namespace DralaDex.ViewModels
             private set;
         }
 
+        public JuncSurfViewModel(Peltalix.JuncSurf model)
+            : base(model)
+        {
+            UndoCommand = new DelegateCommand(Undo);
+            RedoCommand = new DelegateCommand(Redo);
+            CreateCornersCommand = new DelegateCommand(() => Model.CreateCorners());
+            DeleteCornersCommand = new DelegateCommand(() => Model.DeleteCorners());
+            SetManualModeCommand = new DelegateCommand(SetManualMode);
+            SetAutoModeCommand = new DelegateCommand(SetAutoMode);
+            SetCornerModeCommand = new DelegateCommand(SetCornerMode);
+        }
+
         private void Undo()
         {
             Model.Undo();
@@ -61,17 +73,17 @@ namespace DralaDex.ViewModels
 
         private void SetManualMode()
         {
-            CurrentModeType = JuncSurf.ModeType.Manual;
+            CurrentModeType = JuncSurf.ModeType.ManualMode;
         }
 
         private void SetAutoMode()
         {
-            CurrentModeType = JuncSurf.ModeType.Auto;
+            CurrentModeType = JuncSurf.ModeType.AutoMode;
         }
 
         private void SetCornerMode()
         {
-            CurrentModeType = JuncSurf.ModeType.Corner;
+            CurrentModeType = JuncSurf.ModeType.CornerMode;
         }
 
         public string CurrentToolState
@@ -176,7 +188,7 @@ namespace DralaDex.ViewModels
             {
                 // The interior-edge options are available whenever EdgeMode is nonzero, and in
                 // Manual mode whatever the edge mode.
-                return (EdgeMode != 0 || this.CurrentModeType == JuncSurf.ModeType.Manual);
+                return (EdgeMode != 0 || this.CurrentModeType == JuncSurf.ModeType.ManualMode);
             }
         }
 

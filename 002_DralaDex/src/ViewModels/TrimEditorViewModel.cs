@@ -49,6 +49,28 @@ namespace DralaDex.ViewModels
         public ICommand UndoCommand { get; private set; }
         public ICommand RedoCommand { get; private set; }
 
+        public TrimEditorViewModel(TrimEditor model) : base(model)
+        {
+            SmartEditCommand = new DelegateCommand(DoSmartEdit);
+            MovePointCommand = new DelegateCommand(DoMovePoint);
+            InsertPointCommand = new DelegateCommand(DoInsertPoint);
+            RemovePointCommand = new DelegateCommand(DoRemovePoint);
+            RemoveLoopCommand = new DelegateCommand(DoRemoveLoop);
+            MergeSplitLoopsCommand = new DelegateCommand(DoMergeSplitLoops);
+            CutLoopCommand = new DelegateCommand(DoCutLoop);
+            ToggleCornerCommand = new DelegateCommand(DoToggleCorner);
+            SetArcStraightCommand = new DelegateCommand(DoSetArcStraight);
+            MoveMultiPointCommand = new DelegateCommand(() => SetCommand((int)TrimEditor.CmdType.MoveMultiPointCmd));
+            DoCornersCommand = new DelegateCommand(() => Model.DoCorners());
+            DeleteCornersCommand = new DelegateCommand(() => Model.DeleteCorners());
+            RepaintGraphicsCommand = new DelegateCommand(() => Model.RepaintGraphics());
+            // Exiting edition mode drops the changes not applied.
+            CancelChangesCommand = new DelegateCommand(() => Model.ExitEditMode());
+            ApplyChangesCommand = new DelegateCommand(() => Model.ApplyChanges());
+            UndoCommand = new DelegateCommand(DoUndo);
+            RedoCommand = new DelegateCommand(DoRedo);
+        }
+
         /// <summary>
         /// The two getter calls discard their results; the view is refreshed only through the two
         /// change notifications, which make bindings re-read NbUndos and NbRedos from the model.
@@ -138,9 +160,7 @@ namespace DralaDex.ViewModels
         private void SetCommand(int Command)
         {
             Model.SetCurrentCmdType((TrimEditor.CmdType)Command);
-            // Raises "CurrentCmdType", which is not the name of the CurrentToolState property;
-            // bindings on CurrentToolState are not refreshed by this call.
-            OnPropertyChanged("CurrentCmdType");
+            OnPropertyChanged("CurrentToolState");
         }
 
         private void DoSmartEdit()
@@ -150,42 +170,42 @@ namespace DralaDex.ViewModels
 
         private void DoMovePoint()
         {
-            SetCommand((int)TrimEditor.CmdType.MovePoint);
+            SetCommand((int)TrimEditor.CmdType.MovePointCmd);
         }
 
         private void DoInsertPoint()
         {
-            SetCommand((int)TrimEditor.CmdType.InsertPoint);
+            SetCommand((int)TrimEditor.CmdType.InsertPointCmd);
         }
 
         private void DoRemovePoint()
         {
-            SetCommand((int)TrimEditor.CmdType.RemovePoint);
+            SetCommand((int)TrimEditor.CmdType.RemovePointCmd);
         }
 
         private void DoRemoveLoop()
         {
-            SetCommand((int)TrimEditor.CmdType.RemoveLoop);
+            SetCommand((int)TrimEditor.CmdType.RemoveLoopCmd);
         }
 
         private void DoMergeSplitLoops()
         {
-            SetCommand((int)TrimEditor.CmdType.MergeSplitLoops);
+            SetCommand((int)TrimEditor.CmdType.MergeSplitLoopsCmd);
         }
 
         private void DoCutLoop()
         {
-            SetCommand((int)TrimEditor.CmdType.CutLoop);
+            SetCommand((int)TrimEditor.CmdType.CutLoopCmd);
         }
 
         private void DoToggleCorner()
         {
-            SetCommand((int)TrimEditor.CmdType.ToggleCorner);
+            SetCommand((int)TrimEditor.CmdType.ToggleCornerCmd);
         }
 
         private void DoSetArcStraight()
         {
-            SetCommand((int)TrimEditor.CmdType.SetArcStraight);
+            SetCommand((int)TrimEditor.CmdType.SetArcStraightCmd);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@
  * and anything else shows an error and closes the window. BrowseFile only fills the path box that
  * Sendfile reads.
  */
-using PeltalixCs;
 using DralaDex.Classes;
 using DralaDex.Framework;
 using Peltalix.FilesHandler;

@@ -2,8 +2,6 @@
  * Hosts the fixture configuration tabs for a view model, and gives the SP tab a reference to this
  * window once InitializeComponent has created it.
  */
-using Peltalix.Commands;
-using Peltalix.Commands.FixtureCommands;
 using DralaDex.Controls;
 using DralaDex.Framework;
 using DralaDex.ViewModels;
