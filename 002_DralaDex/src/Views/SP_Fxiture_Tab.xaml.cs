@@ -1,6 +1,6 @@
 /*
- * Code-behind for the slot, chamfer and free-space parameter tab; every checkbox click pushes the
- * parent view's auto-refresh counter to maximum.
+ * Code-behind for the slot, chamfer and free-space parameter tab; every checkbox click and value
+ * change pushes the parent view's auto-refresh counter to maximum.
  */
 using System.Windows;
 using System.Windows.Controls;
