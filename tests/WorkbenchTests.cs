@@ -1,0 +1,212 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace Peltalix.Tests
+{
+    public class WorkbenchTests
+    {
+        static Workbench NewWb() => Workbench.New(new SWIGTYPE_p_std__shared_ptrT_stCfgPath5_t());
+
+        static IEnumerable<string> Names(ObrerenVectorPathPtr paths) => paths.Select(p => p.name);
+
+        static IEnumerable<string> Names(PathSelection sel) =>
+            Enumerable.Range(0, sel.GetPathCount()).Select(i => sel.GetPath(i).name);
+
+        static PathSelection Select(params Path[] paths)
+        {
+            var sel = new PathSelection();
+            foreach (Path p in paths) sel.Add(p);
+            return sel;
+        }
+
+        // RunOperatorOnSelection takes the engine's std::shared_ptr<Operator>, which no wrapper hands
+        // out: the test lays out a non-owning one (the pointer, no control block), as the aliasing
+        // constructor makes it. The wrapper keeps owning the operator.
+        static void RunOnSelection(Workbench wb, Operator op)
+        {
+            IntPtr holder = Marshal.AllocHGlobal(2 * IntPtr.Size);
+            try
+            {
+                Marshal.WriteIntPtr(holder, Operator.getCPtr(op).Handle);
+                Marshal.WriteIntPtr(holder, IntPtr.Size, IntPtr.Zero);
+                wb.RunOperatorOnSelection(new SWIGTYPE_p_std__shared_ptrT_c5x__Operator_t(holder, false));
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(holder);
+                GC.KeepAlive(op);
+            }
+        }
+
+        // The ToolParam that a std::shared_ptr holds is its first word; the wrapper does not own it.
+        static ToolParam Tool(SWIGTYPE_p_std__shared_ptrT_c5x__ToolParam_t held) =>
+            new ToolParam(Marshal.ReadIntPtr(SWIGTYPE_p_std__shared_ptrT_c5x__ToolParam_t.getCPtr(held).Handle), false);
+
+        static PathModification.Type[] Types(ModificationTracker t)
+        {
+            var list = new PathModificationList();
+            t.BuildModificationList(list);
+            return list.Select(m => m.GetType()).ToArray();
+        }
+
+        [Fact]
+        public void CurrentPathSelectionUndoRedoAndChecks()
+        {
+            var wb = NewWb();
+            PathDatabase db = wb.GetPathDB();
+            Path a = db.NewPath("A"), b = db.NewPath("B");
+
+            wb.SetCurrentPath(b);
+            Assert.Equal("B", wb.GetCurrentPath().name);
+            wb.SetCurrentPath(a.id);
+            Assert.Equal("A", wb.GetCurrentPath().name);
+            wb.SetCurrentPath();
+            Assert.Null(wb.GetCurrentPath());
+
+            wb.SetSelection(Select(a, b));
+            Assert.Equal(new[] { "A", "B" }, Names(wb.GetSelection()));
+
+            var t = new ModificationTracker();
+            t.SavePath(a);
+            a.name = "Renamed";
+            a.Check(false);
+            t.AddEditedPath(a);
+            wb.CreateUndoAndDispatchModifications(t, "Rename");
+            wb.Undo();
+            Assert.Equal("A", a.name);
+            Assert.True(a.IsChecked());
+            wb.Redo();
+            Assert.Equal("Renamed", a.name);
+            Assert.False(a.IsChecked());
+
+            wb.CheckAllPaths(false);
+            Assert.All(db.GetPathList(), p => Assert.False(p.IsChecked()));
+            b.Check(true);
+            wb.InvertAllChecksPaths();
+            Assert.Equal(new[] { true, false }, db.GetPathList().Select(p => p.IsChecked()));
+            wb.UpdatePathsVisibility();
+            Assert.Equal(new[] { true, false }, db.GetPathList().Select(p => p.bVisible));
+        }
+
+        [Fact]
+        public void ReverseCopyAndTranslateRunOnASelectionOfTwoPaths()
+        {
+            var wb = NewWb();
+            PathDatabase db = wb.GetPathDB();
+            Path a = db.NewPath("A"), b = db.NewPath("B");
+            wb.SetSelection(Select(a, b));
+
+            var copy = new CopyPathOperator(db);
+            RunOnSelection(wb, copy);
+            Assert.Equal(new[] { "A", "B", "A copy", "B copy" }, Names(db.GetPathList()));
+            Assert.Equal(new[] { "A copy", "B copy" }, Names(wb.GetSelection()));
+
+            // The binding builds no geometry from values, so these paths are empty: reverse and
+            // translate keep them, record nothing and hand them on.
+            var reverse = new ReversePathOperator();
+            RunOnSelection(wb, reverse);
+            Assert.Equal(new[] { "A copy", "B copy" }, Names(reverse.GetOutputSel()));
+            var translate = new TranslatePathOperator(db, wb.GetPathProjectionTool());
+            var v = GCHandle.Alloc(new double[] { 0, 0, 5 }, GCHandleType.Pinned);
+            translate.SetTranslation(new SWIGTYPE_p_Point3D(v.AddrOfPinnedObject(), false));
+            v.Free();
+            RunOnSelection(wb, translate);
+            Assert.Equal(new[] { "A copy", "B copy" }, Names(wb.GetSelection()));
+
+            wb.Undo();
+            Assert.Equal(new[] { "A", "B" }, Names(db.GetPathList()));
+            Assert.Equal(new[] { "A", "B" }, Names(wb.GetSelection()));
+            wb.Redo();
+            Assert.Equal(4, db.GetNbPaths());
+
+            var tracker = new ModificationTracker();
+            copy.SetInput(Select(a, b));
+            copy.Run(tracker);
+            Assert.Equal(new[] { PathModification.Type.Created, PathModification.Type.Created }, Types(tracker));
+            var list = new PathModificationList();
+            tracker.BuildModificationList(list);
+            Assert.Equal(copy.GetOutputSel().GetPath(1).id.ToString(), list[1].GetPathId().ToString());
+            var none = new ModificationTracker();
+            reverse.Run(none);
+            Assert.True(none.IsEmpty());
+        }
+
+        [Fact]
+        public void TrackerMergesAndDiffsModifications()
+        {
+            var db = NewWb().GetPathDB();
+            Path a = db.NewPath("A"), b = db.NewPath("B");
+            PathGroup g = db.NewGroup("G");
+
+            var t = new ModificationTracker();
+            t.SavePaths(db.GetPathList());
+            t.SavePathGroups(db.GetPathGroupList());
+            Assert.True(t.IsEmpty());
+            a.name = "A2";
+            db.RemovePath(b);
+            Path c = db.NewPath("C");
+            t.MakeDiffFromSavedPaths(db.GetPathList());
+            Assert.Equal(new[] { PathModification.Type.Edited, PathModification.Type.Removed, PathModification.Type.Created }, Types(t));
+            Assert.False(t.GroupsChanged());
+            g.name = "G2";
+            Assert.True(t.GroupsChanged());
+
+            // created then removed is nothing; removed then created again is an edit
+            var u = new ModificationTracker();
+            u.AddNewPath(c);
+            u.AddRemovedPath(c);
+            Assert.True(u.IsEmpty());
+            u.AddRemovedPath(a);
+            u.AddNewPath(a);
+            Assert.Equal(new[] { PathModification.Type.Edited }, Types(u));
+        }
+
+        [Fact]
+        public void ToolParametersTakeDefaultsNamesAndBecomeCurrent()
+        {
+            ToolParam.SetDefaults(true, 1.5, 0.25, (int)ParamAccess.ToolSide.Right);
+            var wb = NewWb();
+            PathDatabase db = wb.GetPathDB();
+            ToolParam t1 = Tool(db.NewToolParam()), t2 = Tool(db.NewToolParam());
+            ToolParam.SetDefaults(false, 0, 0, 0);
+
+            Assert.Equal("Tool 1", t2.GetName());
+            Assert.Equal("Tool 2", new ToolParamNameProvider(db.GetToolParamList()).GetNewName("Tool"));
+            Assert.True(t1.GetDisplayHolder());
+            Assert.Equal(new[] { 1.5, 0.25 }, new[] { t1.GetZToolOffset(), t1.GetPathOffsetLateral() });
+            Assert.Equal((int)ParamAccess.ToolSide.Right, t1.GetToolSide());
+
+            t2.SetZToolOffset(3);
+            Assert.Equal(3, Tool(db.GetToolParam(t2.GetId())).GetZToolOffset());
+            ToolParam copy = Tool(t2.Copy());
+            Assert.NotEqual(t2.GetId().ToString(), copy.GetId().ToString());
+            Assert.Equal(3, copy.GetZToolOffset());
+
+            Path a = db.NewPath();
+            PathGroup g = db.NewGroup();
+            g.paths.Add(new PathGroup.PathRef(a.id));
+            g.SetToolParamId(t2.GetId());
+            wb.SetCurrentPath(a);
+            wb.SetCurrentToolParam();
+            Assert.Equal(t2.GetId().ToString(), Tool(wb.GetCurrentToolParam()).GetId().ToString());
+            wb.SetCurrentToolParam(t1.GetId());
+            Assert.Equal(t1.GetId().ToString(), Tool(wb.GetCurrentToolParam()).GetId().ToString());
+        }
+
+        [Fact]
+        public void BadIndexAndNullArgumentsRaise()
+        {
+            var wb = NewWb();
+            Path a = wb.GetPathDB().NewPath();
+            wb.SetSelection(Select(a));
+            Assert.Throws<ArgumentNullException>(() => wb.SetSelection(null));
+            Assert.Throws<ArgumentNullException>(() => wb.SetCurrentPath((Path)null));
+            Assert.Throws<ArgumentNullException>(() => wb.RunOperatorOnSelection(null));
+            Assert.Throws<IndexOutOfRangeException>(() => new PathModificationList()[0]);
+            Assert.Null(wb.GetSelection().GetPath(1));   // its wrapper checks no pending exception
+        }
+    }
+}
