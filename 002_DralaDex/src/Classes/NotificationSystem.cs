@@ -20,12 +20,6 @@ namespace DralaDex.Classes
 
             public delegate void NotificationDismissedHandler();
             public event NotificationDismissedHandler NotificationDismissed;
-
-            public void Dismiss()
-            {
-                if (NotificationDismissed != null)
-                    NotificationDismissed();
-            }
         }
 
         public delegate void NotificationReceivedHandler(Notification notif);
