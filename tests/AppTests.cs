@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Xunit;
+using static Peltalix.Tests.NativeShapes;
 
 namespace Peltalix.Tests
 {
@@ -16,31 +17,6 @@ namespace Peltalix.Tests
         [DllImport("Core")] static extern void CSharp_Peltalix_UiProxyBase_Open(HandleRef ui);
         [DllImport("Core")] static extern void CSharp_Peltalix_UiProxyBase_SendEvent(HandleRef ui, string name);
         [DllImport("Core")] static extern void CSharp_Peltalix_C5XModelCallbacks_OnChange(HandleRef cb, HandleRef change);
-
-        static IntPtr Words(params IntPtr[] words)
-        {
-            IntPtr p = Marshal.AllocHGlobal(words.Length * IntPtr.Size);
-            Marshal.Copy(words, 0, p, words.Length);
-            return p;
-        }
-
-        // A polyline path: the host's curve (a vector of points) held by a shared pointer without
-        // control block, set as the only sub-curve of a new path's base geometry.
-        static Path MakePath(params double[] xyz)
-        {
-            IntPtr pts = Marshal.AllocHGlobal(xyz.Length * sizeof(double));
-            Marshal.Copy(xyz, 0, pts, xyz.Length);
-            IntPtr end = pts + xyz.Length * sizeof(double);
-            IntPtr curve = Words(Words(pts, end, end), IntPtr.Zero);
-            var sc = new PathGeom.SubCurve();
-            sc.Init(new SWIGTYPE_p_std__shared_ptrT_c5x__ICurve_t(curve, false));
-            sc.start = 0;
-            sc.end = xyz.Length / 3 - 1;
-            var path = new Path();
-            IntPtr geom = Marshal.ReadIntPtr(SWIGTYPE_p_std__shared_ptrT_c5x__PathGeom_t.getCPtr(path.GetBasePathGeom()).Handle);
-            new PathGeom(geom, false).AddSubCurve(sc);
-            return path;
-        }
 
         static SWIGTYPE_p_obreren__MouseEvent MouseEvent() => new SWIGTYPE_p_obreren__MouseEvent(Marshal.AllocHGlobal(32), false);
 

@@ -3,47 +3,11 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Xunit;
+using static Peltalix.Tests.NativeShapes;
 
 namespace Peltalix.Tests {
 
-public class GeomTests : IDisposable {
-  readonly List<IntPtr> native = new List<IntPtr>();
-
-  IntPtr Alloc(int bytes) {
-    IntPtr p = Marshal.AllocHGlobal(bytes);
-    native.Add(p);
-    return p;
-  }
-
-  public void Dispose() {
-    foreach (IntPtr p in native) Marshal.FreeHGlobal(p);
-  }
-
-  // A Point3D as the engine takes it: three doubles.
-  SWIGTYPE_p_Point3D Pt(double x, double y, double z) {
-    IntPtr p = Alloc(24);
-    Marshal.Copy(new[] { x, y, z }, 0, p, 3);
-    return new SWIGTYPE_p_Point3D(p, false);
-  }
-
-  static double[] Xyz(SWIGTYPE_p_Point3D p) {
-    var v = new double[3];
-    Marshal.Copy(SWIGTYPE_p_Point3D.getCPtr(p).Handle, v, 0, 3);
-    return Array.ConvertAll(v, d => Math.Round(d, 6));
-  }
-
-  // A polyline curve as the host hands it over: shared_ptr<ICurve>, ICurve = vector<Point3D>.
-  SWIGTYPE_p_std__shared_ptrT_c5x__ICurve_t Curve(params double[] xyz) {
-    IntPtr pts = Alloc(xyz.Length * 8), vec = Alloc(3 * IntPtr.Size), sp = Alloc(2 * IntPtr.Size);
-    Marshal.Copy(xyz, 0, pts, xyz.Length);
-    Marshal.WriteIntPtr(vec, 0, pts);
-    Marshal.WriteIntPtr(vec, IntPtr.Size, pts + xyz.Length * 8);
-    Marshal.WriteIntPtr(vec, 2 * IntPtr.Size, pts + xyz.Length * 8);
-    Marshal.WriteIntPtr(sp, 0, vec);
-    Marshal.WriteIntPtr(sp, IntPtr.Size, IntPtr.Zero);
-    return new SWIGTYPE_p_std__shared_ptrT_c5x__ICurve_t(sp, false);
-  }
-
+public class GeomTests {
   // L-shaped path of two sub-curves: (0,0,0)-(10,0,0)-(10,10,0), then (10,10,0)-(0,10,0).
   PathGeom Build() {
     var g = new PathGeom();

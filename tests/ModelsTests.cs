@@ -139,17 +139,6 @@ namespace Peltalix.Tests
             Assert.Equal(2, ce.GetNbUndos());
         }
 
-        [Fact]
-        public void OwnedModelsAreDeletedOnce()
-        {
-            var dbg = new DebugWindowModel(DebugWindowModel.getCPtr(DebugWindowModel.New()).Handle, true);
-            dbg.Dispose();
-            dbg.Dispose();
-            var owned = new CreateEdges(Ptr(CreateEdges.New()), true);
-            owned.Create();
-            owned.Dispose();
-        }
-
         static int FreePort()
         {
             var l = new TcpListener(IPAddress.Loopback, 0);

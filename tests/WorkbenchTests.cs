@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using Xunit;
+using static Peltalix.Tests.NativeShapes;
 
 namespace Peltalix.Tests
 {
@@ -44,6 +45,13 @@ namespace Peltalix.Tests
         // The ToolParam that a std::shared_ptr holds is its first word; the wrapper does not own it.
         static ToolParam Tool(SWIGTYPE_p_std__shared_ptrT_c5x__ToolParam_t held) =>
             new ToolParam(Marshal.ReadIntPtr(SWIGTYPE_p_std__shared_ptrT_c5x__ToolParam_t.getCPtr(held).Handle), false);
+
+        static double[] StartOf(Path p)
+        {
+            var pp = new PathPoint();
+            p.GetPointInfo(p.Start(), pp);
+            return Xyz(pp.pt);
+        }
 
         static PathModification.Type[] Types(ModificationTracker t)
         {
@@ -96,7 +104,9 @@ namespace Peltalix.Tests
         {
             var wb = NewWb();
             PathDatabase db = wb.GetPathDB();
-            Path a = db.NewPath("A"), b = db.NewPath("B");
+            Path a = MakePath(0, 0, 0, 10, 0, 0), b = MakePath(0, 0, 0, 0, 4, 0);
+            db.AddPath(a, "A");
+            db.AddPath(b, "B");
             wb.SetSelection(Select(a, b));
 
             var copy = new CopyPathOperator(db);
@@ -104,23 +114,27 @@ namespace Peltalix.Tests
             Assert.Equal(new[] { "A", "B", "A copy", "B copy" }, Names(db.GetPathList()));
             Assert.Equal(new[] { "A copy", "B copy" }, Names(wb.GetSelection()));
 
-            // The binding builds no geometry from values, so these paths are empty: reverse and
-            // translate keep them, record nothing and hand them on.
             var reverse = new ReversePathOperator();
             RunOnSelection(wb, reverse);
             Assert.Equal(new[] { "A copy", "B copy" }, Names(reverse.GetOutputSel()));
+            Assert.Equal(new[] { 10.0, 0, 0 }, StartOf(db.GetPath(2)));
+            Assert.Equal(new[] { 0.0, 4, 0 }, StartOf(db.GetPath(3)));
             var translate = new TranslatePathOperator(db, wb.GetPathProjectionTool());
-            var v = GCHandle.Alloc(new double[] { 0, 0, 5 }, GCHandleType.Pinned);
-            translate.SetTranslation(new SWIGTYPE_p_Point3D(v.AddrOfPinnedObject(), false));
-            v.Free();
+            translate.SetTranslation(Pt(0, 0, 5));
             RunOnSelection(wb, translate);
             Assert.Equal(new[] { "A copy", "B copy" }, Names(wb.GetSelection()));
+            Assert.Equal(new[] { 10.0, 0, 5 }, StartOf(db.GetPath(2)));
+            Assert.Equal(new[] { 0.0, 0, 0 }, StartOf(a));
 
+            wb.Undo();
+            Assert.Equal(new[] { 10.0, 0, 0 }, StartOf(db.GetPath(2)));
+            wb.Undo();
             wb.Undo();
             Assert.Equal(new[] { "A", "B" }, Names(db.GetPathList()));
             Assert.Equal(new[] { "A", "B" }, Names(wb.GetSelection()));
             wb.Redo();
             Assert.Equal(4, db.GetNbPaths());
+            Assert.Equal(new[] { 0.0, 0, 0 }, StartOf(db.GetPath(2)));
 
             var tracker = new ModificationTracker();
             copy.SetInput(Select(a, b));
@@ -129,9 +143,11 @@ namespace Peltalix.Tests
             var list = new PathModificationList();
             tracker.BuildModificationList(list);
             Assert.Equal(copy.GetOutputSel().GetPath(1).id.ToString(), list[1].GetPathId().ToString());
-            var none = new ModificationTracker();
-            reverse.Run(none);
-            Assert.True(none.IsEmpty());
+            var reversed = new ModificationTracker();
+            reverse.SetInput(Select(a));
+            reverse.Run(reversed);
+            Assert.Equal(new[] { PathModification.Type.Edited }, Types(reversed));
+            Assert.Equal(new[] { 10.0, 0, 0 }, StartOf(a));
         }
 
         [Fact]
