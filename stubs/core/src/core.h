@@ -118,6 +118,7 @@ struct PathGeom {
   double Length() const;
   PathLocation Start() const;
   PathLocation End() const;
+  PathRange Resolve(const PathRange &r) const;    /* the default (full) range becomes Start..End */
   Point3D PointAt(const PathLocation &loc) const;
   double Curvilinear(const PathLocation &loc) const;
   bool FromCurvilinear(double cl, PathLocation &loc) const;
@@ -206,6 +207,8 @@ struct PathDatabase {
   PathPtr FindPath(const uuid &id) const;
   PathGroupPtr FindGroup(const uuid &id) const;
   ToolParamPtr FindToolParam(const uuid &id) const;
+  std::string NewPathName(const std::string &base) const;  /* base, numbered when taken */
+  void RemovePath(const uuid &id);                /* also drops the group references to it */
 };
 typedef std::shared_ptr<PathDatabase> PathDatabasePtr;
 

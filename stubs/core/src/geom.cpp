@@ -167,14 +167,6 @@ PathLocation Closest(const PathGeom &g, const Point3D &q, const double (*view)[4
   return best;
 }
 
-PathRange Resolved(const PathGeom &g, const PathRange &r) {
-  if (!r.full) return r;
-  PathRange o;
-  o.start = g.Start();
-  o.end = g.End();
-  return o;
-}
-
 /* Part of g between a and b; a single point is kept as a zero-length sub-curve if keepPoint. */
 PathGeom Extract(const PathGeom &g, PathLocation a, PathLocation b, bool keepPoint) {
   PathGeom r;
@@ -219,7 +211,7 @@ bool CheckRange(const PathGeom &g, const PathRange &r) {
 
 /* Replaces the range of g by piece; out gets the range of the piece in the result. */
 void Replace(PathGeom &g, const PathRange &range, const PathGeom &piece, PathRange *out) {
-  PathRange r = Resolved(g, range);
+  PathRange r = g.Resolve(range);
   if (!g.IsEmpty() && !CheckRange(g, r)) return;
   if (r.end < r.start) std::swap(r.start, r.end);
   PathGeom res = Extract(g, g.Start(), r.start, false);
@@ -570,7 +562,7 @@ SWIGEXPORT int CSharp_Peltalix_GetDragCase(void *jarg1, void *jarg2, void *jarg3
   SWIG_NULLCHECK(jarg2, 0);
   SWIG_NULLCHECK(jarg3, 0);
   const PathGeom &g = *PathOf(jarg1)->Final();
-  PathRange r = Resolved(g, *(PathRange *)jarg2);
+  PathRange r = g.Resolve(*(PathRange *)jarg2);
   PathLocation loc = Loc(jarg3);
   if (!g.IsValid(loc) || loc < r.start || r.end < loc) return 0;
   return loc == r.start ? 1 : loc == r.end ? 2 : 3;
@@ -794,7 +786,7 @@ SWIGEXPORT void CSharp_Peltalix_PathGeom_ExtractSubPath(void *jarg1, void *jarg2
   SWIG_NULLCHECK(jarg2, );
   SWIG_NULLCHECK(jarg3, );
   const PathGeom &g = GEOM(jarg1);
-  PathRange r = Resolved(g, *(PathRange *)jarg2);
+  PathRange r = g.Resolve(*(PathRange *)jarg2);
   if (!CheckRange(g, r)) return;
   SP<PathGeom>(jarg3) = std::make_shared<PathGeom>(Extract(g, r.start, r.end, true));
 }
@@ -828,7 +820,7 @@ static bool FixExtremity(const PathGeom &g, PathLocation &loc, bool isStart) {
 SWIGEXPORT void CSharp_Peltalix_PathGeom_FixRangeExtremities(void *jarg1, void *jarg2) {
   SWIG_NULLCHECK(jarg2, );
   PathRange &r = *(PathRange *)jarg2;
-  r = Resolved(GEOM(jarg1), r);
+  r = GEOM(jarg1).Resolve(r);
   if (FixExtremity(GEOM(jarg1), r.start, true)) FixExtremity(GEOM(jarg1), r.end, false);
 }
 
@@ -916,7 +908,7 @@ SWIGEXPORT void CSharp_Peltalix_PathGeom_GetTessellation__SWIG_1(void *jarg1, vo
   SWIG_NULLCHECK(jarg2, );
   SWIG_NULLCHECK(jarg3, );
   const PathGeom &g = GEOM(jarg1);
-  PathRange r = Resolved(g, *(PathRange *)jarg2);
+  PathRange r = g.Resolve(*(PathRange *)jarg2);
   std::vector<PathPoint> &out = *(std::vector<PathPoint> *)jarg3;
   out.clear();
   PathPoint pp;
@@ -1556,7 +1548,7 @@ SWIGEXPORT void *CSharp_Peltalix_new_AxisIterator(void *jarg1, void *jarg2) {
   it->m_geom = PathOf(jarg2)->Final();
   PathRange full;
   full.full = true;
-  PathRange r = Resolved(*it->m_geom, jarg1 ? *RANGE(jarg1) : full);
+  PathRange r = it->m_geom->Resolve(jarg1 ? *RANGE(jarg1) : full);
   it->m_start = it->m_current = r.start;
   it->m_end = r.end;
   return it;

@@ -109,6 +109,14 @@ PathLocation PathGeom::End() const {
   return subCurves.empty() ? PathLocation() : PathLocation((int)subCurves.size() - 1, subCurves.back().end);
 }
 
+PathRange PathGeom::Resolve(const PathRange &r) const {
+  if (!r.full) return r;
+  PathRange f;
+  f.start = Start();
+  f.end = End();
+  return f;
+}
+
 Point3D PathGeom::PointAt(const PathLocation &loc) const {
   if (loc.index < 0 || loc.index >= (int)subCurves.size() || !subCurves[loc.index].curve) return Point3D();
   return CurvePoint(*subCurves[loc.index].curve, loc.param);
@@ -316,6 +324,18 @@ ToolParamPtr PathDatabase::FindToolParam(const uuid &id) const {
   for (auto &t : toolParams)
     if (t->id == id) return t;
   return nullptr;
+}
+
+std::string PathDatabase::NewPathName(const std::string &base) const {
+  PathNameProvider np;
+  np.paths = paths;
+  return np.GetNewName(base);
+}
+
+void PathDatabase::RemovePath(const uuid &id) {
+  paths.erase(std::remove_if(paths.begin(), paths.end(), [&](const PathPtr &p) { return p->id == id; }), paths.end());
+  for (auto &g : groups)
+    g->paths.erase(std::remove_if(g->paths.begin(), g->paths.end(), [&](const PathRef &r) { return r.id == id; }), g->paths.end());
 }
 
 std::string NameProvider::GetNewName(const std::string &base) const {

@@ -19,9 +19,7 @@ static int IndexOfPath(const PathVec &v, const PathPtr &p) {
 }
 
 static std::string NewPathName(PathDatabase &db, const std::string &base, bool isCopy) {
-  PathNameProvider np;
-  np.paths = db.paths;
-  return np.GetNewName(isCopy ? base + " copy" : base);
+  return db.NewPathName(isCopy ? base + " copy" : base);
 }
 
 static int AddPathToDb(void *jarg1, void *jarg2, const char *baseName) {
@@ -623,21 +621,14 @@ SWIGEXPORT unsigned int CSharp_Peltalix_PathDatabase_IsEmpty(void *jarg1) {
   return DB(jarg1)->paths.empty();
 }
 
-/* Removing a path also drops the group references to it. */
-static void RemovePathById(PathDatabase &db, const uuid &id) {
-  db.paths.erase(std::remove_if(db.paths.begin(), db.paths.end(), [&](const PathPtr &p) { return p->id == id; }), db.paths.end());
-  for (auto &g : db.groups)
-    g->paths.erase(std::remove_if(g->paths.begin(), g->paths.end(), [&](const PathRef &r) { return r.id == id; }), g->paths.end());
-}
-
 SWIGEXPORT void CSharp_Peltalix_PathDatabase_RemovePath__SWIG_0(void *jarg1, void *jarg2) {
   SWIG_NULLCHECK(jarg2, );
-  RemovePathById(*DB(jarg1), *(uuid *)jarg2);
+  DB(jarg1)->RemovePath(*(uuid *)jarg2);
 }
 
 SWIGEXPORT void CSharp_Peltalix_PathDatabase_RemovePath__SWIG_1(void *jarg1, void *jarg2) {
   SWIG_NULLCHECK(jarg2, );
-  RemovePathById(*DB(jarg1), PATH(jarg2)->id);
+  DB(jarg1)->RemovePath(PATH(jarg2)->id);
 }
 
 SWIGEXPORT void *CSharp_Peltalix_PathDatabase_NewPath__SWIG_0(void *jarg1, char *jarg2) {

@@ -54,21 +54,13 @@ static Path Snapshot(const Path &p) {
 static PathPtr NewPathLike(const PathDatabase &db, const Path &src, const std::string &base) {
   auto p = std::make_shared<Path>(Snapshot(src));
   p->id = uuid::Generate();
-  PathNameProvider np;
-  np.paths = db.paths;
-  p->name = np.GetNewName(base);
+  p->name = db.NewPathName(base);
   return p;
 }
 
 static void InsertAfter(PathDatabase &db, const PathPtr &after, const PathPtr &p) {
   auto it = std::find(db.paths.begin(), db.paths.end(), after);
   db.paths.insert(it == db.paths.end() ? it : it + 1, p);
-}
-
-static void RemoveFromDb(PathDatabase &db, const uuid &id) {
-  db.paths.erase(std::remove_if(db.paths.begin(), db.paths.end(), [&](const PathPtr &p) { return p->id == id; }), db.paths.end());
-  for (auto &g : db.groups)
-    g->paths.erase(std::remove_if(g->paths.begin(), g->paths.end(), [&](const PathRef &r) { return r.id == id; }), g->paths.end());
 }
 
 static void SetBase(Path &p, const std::shared_ptr<PathGeom> &g) {
@@ -78,14 +70,6 @@ static void SetBase(Path &p, const std::shared_ptr<PathGeom> &g) {
 }
 
 namespace c5x {
-
-PathRange Resolve(const PathRange &r, const PathGeom &g) {
-  if (!r.full) return r;
-  PathRange f;
-  f.start = g.Start();
-  f.end = g.End();
-  return f;
-}
 
 bool InRange(const PathRange &r, const PathLocation &l) {
   if (l < r.start || r.end < l) return false;
@@ -114,7 +98,7 @@ bool PathSelection::Contains(const PathPtr &p, const PathLocation &l, PathRange 
   for (const Item &it : items)
     if (it.path->id == p->id)
       for (const PathRange &r : it.ranges) {
-        PathRange rr = Resolve(r, *it.path->Final());
+        PathRange rr = it.path->Final()->Resolve(r);
         if (InRange(rr, l)) {
           if (found) *found = rr;
           return true;
@@ -182,7 +166,7 @@ void UndoObject::Apply(bool undoing) {
     Entry &e = entries[undoing ? entries.size() - 1 - k : k];
     bool present = e.type == PathModification::Created ? !undoing : e.type == PathModification::Removed ? undoing : true;
     if (e.type == PathModification::Edited) *e.path = Snapshot(undoing ? e.before : e.after);
-    else if (!present) RemoveFromDb(db, e.path->id);
+    else if (!present) db.RemovePath(e.path->id);
     else if (!db.FindPath(e.path->id)) db.paths.push_back(e.path);
   }
   for (auto &g : groups) *g.first = undoing ? g.second.first : g.second.second;
@@ -332,7 +316,7 @@ struct FuncRangeOperator : Operator {
       Save(t, it.path);
       auto g = std::make_shared<PathGeom>(*it.path->base);
       bool changed = false;
-      for (auto &r : it.ranges) changed |= ApplyRange(*g, Resolve(r, *g));
+      for (auto &r : it.ranges) changed |= ApplyRange(*g, g->Resolve(r));
       if (changed) {
         SetBase(*it.path, g);
         Track(t, it.path, PathModification::Edited);
@@ -1145,7 +1129,7 @@ SWIGEXPORT void CSharp_Peltalix_PathSelection_DebugCheckNoError(void *jarg1) {
 SWIGEXPORT unsigned int CSharp_Peltalix_PathSelection_HasNonEmptyRange(void *jarg1) {
   for (auto &it : SEL(jarg1)->items)
     for (auto &r : it.ranges) {
-      PathRange rr = Resolve(r, *it.path->Final());
+      PathRange rr = it.path->Final()->Resolve(r);
       if (rr.start < rr.end) return 1;
     }
   return 0;
@@ -1710,10 +1694,8 @@ SWIGEXPORT void CSharp_Peltalix_Workbench_RunOperatorOnSelection(void *jarg1, vo
 /* A new empty path, made current, as one undo step. */
 SWIGEXPORT void CSharp_Peltalix_Workbench_AddNewPath(void *jarg1) {
   Workbench &w = *WB(jarg1);
-  PathNameProvider np;
-  np.paths = w.db->paths;
   auto p = std::make_shared<Path>();
-  p->name = np.GetNewName("Path");
+  p->name = w.db->NewPathName("Path");
   w.db->paths.push_back(p);
   ModificationTracker t;
   t.selection = std::make_shared<PathSelection>(w.sel);

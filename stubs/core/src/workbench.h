@@ -51,7 +51,6 @@ struct PathSelection {
   std::vector<PathLocation> PointsOf(const Item &it) const;   /* the selected locations on it */
 };
 
-PathRange Resolve(const PathRange &r, const PathGeom &g);
 bool InRange(const PathRange &r, const PathLocation &l);
 
 struct PathModification {
