@@ -185,9 +185,9 @@ struct ToolParam : ParamAccess {
   uuid id = uuid::Generate();
   std::string name;
   std::shared_ptr<ToolAssembly> assembly;
-  bool displayHolder = false;
-  double zToolOffset = 0, pathOffsetLateral = 0;
-  int toolSide = 0;
+  bool displayHolder = defDisplayHolder;          /* a new one takes the defaults set last */
+  double zToolOffset = defZToolOffset, pathOffsetLateral = defPathOffsetLateral;
+  int toolSide = defToolSide;
   static bool defDisplayHolder;
   static double defZToolOffset, defPathOffsetLateral;
   static int defToolSide;

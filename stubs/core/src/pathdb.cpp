@@ -780,10 +780,6 @@ static ToolParamPtr NewToolParamInDb(PathDatabase &db) {
   ToolParamNameProvider np;
   np.toolParams = db.toolParams;
   tp->name = np.GetNewName("Tool");
-  tp->displayHolder = ToolParam::defDisplayHolder;
-  tp->zToolOffset = ToolParam::defZToolOffset;
-  tp->pathOffsetLateral = ToolParam::defPathOffsetLateral;
-  tp->toolSide = ToolParam::defToolSide;
   db.toolParams.push_back(tp);
   return tp;
 }

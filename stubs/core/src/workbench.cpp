@@ -1526,10 +1526,6 @@ SWIGEXPORT void CSharp_Peltalix_delete_ToolParam(void *jarg1) {
 SWIGEXPORT void *CSharp_Peltalix_ToolParam_New() {
   auto tp = std::make_shared<ToolParam>();
   tp->name = "Tool";
-  tp->displayHolder = ToolParam::defDisplayHolder;
-  tp->zToolOffset = ToolParam::defZToolOffset;
-  tp->pathOffsetLateral = ToolParam::defPathOffsetLateral;
-  tp->toolSide = ToolParam::defToolSide;
   return NewSP(tp);
 }
 
