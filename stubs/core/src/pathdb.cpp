@@ -432,15 +432,18 @@ SWIGEXPORT unsigned int CSharp_Peltalix_PathGroup_HasNonEmptyPath(void *jarg1, v
 }
 
 /* Checked when it references paths and every one found in its database is checked. */
-SWIGEXPORT unsigned int CSharp_Peltalix_PathGroup_IsChecked(void *jarg1) {
-  PathGroup &g = *GROUP(jarg1);
+static bool GroupIsChecked(const PathGroup &g) {
   auto db = g.db.lock();
-  if (g.paths.empty() || !db) return 0;
+  if (g.paths.empty() || !db) return false;
   for (auto &r : g.paths) {
     PathPtr p = db->FindPath(r.id);
-    if (p && !p->checked) return 0;
+    if (p && !p->checked) return false;
   }
-  return 1;
+  return true;
+}
+
+SWIGEXPORT unsigned int CSharp_Peltalix_PathGroup_IsChecked(void *jarg1) {
+  return GroupIsChecked(*GROUP(jarg1));
 }
 
 SWIGEXPORT unsigned int CSharp_Peltalix_PathGroup_IsTheDefault(void *jarg1) {
@@ -750,8 +753,7 @@ SWIGEXPORT int CSharp_Peltalix_PathDatabase_GetFilteredGroups(void *jarg1, unsig
   SWIG_NULLCHECK(jarg7, 0);
   PathDatabase &db = *DB(jarg1);
   GroupsWhere(jarg1, jarg7, [&](const PathGroup &g) {
-    std::shared_ptr<PathGroup> h(std::shared_ptr<PathGroup>(), const_cast<PathGroup *>(&g));
-    if (jarg2 && !CSharp_Peltalix_PathGroup_IsChecked(&h)) return false;
+    if (jarg2 && !GroupIsChecked(g)) return false;
     if (jarg3 && g.paths.empty()) return false;
     if (jarg4 && !GroupHasNonEmptyPath(g, db)) return false;
     if (jarg5 && g.op_idn != 0) return false;
