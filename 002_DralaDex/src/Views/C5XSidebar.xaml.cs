@@ -20,11 +20,11 @@ namespace DralaDex.Views
             _viewModel = viewModel;
             InitializeComponent();
             DataContext = viewModel;
-            // The sidebar has no window of its own: it is closed when its host window goes.
-            Unloaded += C5XSidebar_Unloaded;
         }
 
-        private void C5XSidebar_Unloaded(object sender, RoutedEventArgs e)
+        // The sidebar has no window of its own: its close button asks the proxy to close it. An
+        // unload is not a close request, since it also follows a Close from the host.
+        private void CloseSidebar_Click(object sender, RoutedEventArgs e)
         {
             if (GettingClosed != null)
                 GettingClosed();
