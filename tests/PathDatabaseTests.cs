@@ -33,6 +33,7 @@ namespace Peltalix.Tests
             g.paths.Add(new PathGroup.PathRef(c.id));
             Assert.Equal("Roughing 1", db.NewGroup("Roughing").name);
             Assert.Equal(g.id.ToString(), db.GetGroup(0).id.ToString());
+            Assert.Equal(1, db.AddGroup(PathGroup.New(), db.GetGroup(1).id));
 
             PathGroup.PathDb = db;
             PathGroup.UuidToPath = new Dictionary<string, Path> { { b.id.ToString(), b } };

@@ -61,7 +61,8 @@ static int AddGroupToDb(void *jarg1, void *jarg2, const uuid *before) {
   if (before)
     for (auto k = db->groups.begin(); k != db->groups.end(); ++k)
       if ((*k)->id == *before) it = k;
-  return (int)(db->groups.insert(it, g) - db->groups.begin());
+  it = db->groups.insert(it, g);
+  return (int)(it - db->groups.begin());
 }
 
 static void *NewGroupInDb(void *jarg1, const std::string &baseName) {
