@@ -34,6 +34,7 @@ namespace Peltalix.Tests
             Assert.Equal("Roughing 1", db.NewGroup("Roughing").name);
             Assert.Equal(g.id.ToString(), db.GetGroup(0).id.ToString());
             Assert.Equal(1, db.AddGroup(PathGroup.New(), db.GetGroup(1).id));
+            Assert.Equal((0, 3), (db.AddGroup(g), db.GetNbGroups()));
 
             PathGroup.PathDb = db;
             PathGroup.UuidToPath = new Dictionary<string, Path> { { b.id.ToString(), b } };

@@ -56,6 +56,8 @@ static int AddGroupToDb(void *jarg1, void *jarg2, const uuid *before) {
   SWIG_NULLCHECK(jarg2, -1);
   auto &db = DB(jarg1);
   PathGroupPtr g = GROUP(jarg2);
+  for (size_t i = 0; i < db->groups.size(); i++)
+    if (db->groups[i]->id == g->id) return (int)i;
   g->db = db;
   auto it = db->groups.end();
   if (before)
