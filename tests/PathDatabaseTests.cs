@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Xunit;
+using static Peltalix.Tests.NativeShapes;
 
 namespace Peltalix.Tests
 {
@@ -22,11 +23,15 @@ namespace Peltalix.Tests
             var db = NewDb();
             Path a = db.NewPath("Contour");
             Path b = db.NewPath("Contour");
-            var c = new Path();
+            var c = MakePath(0, 0, 0, 1, 0, 0);
             Assert.Equal(2, db.AddPath(c, "Pocket"));
             Assert.Equal(new[] { "Contour", "Contour 1", "Pocket" }, Enumerable.Range(0, db.GetNbPaths()).Select(i => db.GetPath(i).name));
             Assert.Equal(b.name, db.GetPath(b.id).name);
             Assert.Equal("Contour copy", db.CopyPath(a.id).name);
+            // Each copy has modifiers of its own: clearing it leaves the original's final geometry.
+            c.InsertModifier(0, new SWIGTYPE_p_std__shared_ptrT_c5x__PathModifier_t(Words(Words(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), IntPtr.Zero), false));
+            foreach (Path copy in new[] { db.CopyPath(c.id), c.Clone(), c.Copy(null) }) copy.Clear();
+            Assert.False(c.IsEmpty());
 
             PathGroup g = db.NewGroup("Roughing");
             g.paths.Add(new PathGroup.PathRef(b.id));

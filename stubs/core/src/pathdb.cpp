@@ -46,6 +46,7 @@ static void *CopyPathInDb(PathDatabase &db, const PathPtr &src) {
   auto p = std::make_shared<Path>(*src);
   p->id = uuid::Generate();
   p->base = std::make_shared<PathGeom>(*src->base);
+  for (auto &m : p->modifiers) m = std::make_shared<PathModifier>(*m);
   p->UpdateModifierStack();
   p->name = NewPathName(db, src->name, true);
   db.paths.push_back(p);
@@ -237,6 +238,7 @@ SWIGEXPORT void *CSharp_Peltalix_new_Path__SWIG_2(void *jarg1, void *jarg2) {
   if (jarg2) {
     *p = *PATH(jarg2);
     p->id = uuid::Generate();
+    for (auto &m : p->modifiers) m = std::make_shared<PathModifier>(*m);
   }
   if (jarg1 && SP<PathGeom>(jarg1)) p->base = SP<PathGeom>(jarg1);
   p->UpdateModifierStack();
@@ -258,6 +260,7 @@ SWIGEXPORT void *CSharp_Peltalix_Path_New__SWIG_1() {
 SWIGEXPORT void *CSharp_Peltalix_Path_Clone(void *jarg1) {
   auto p = std::make_shared<Path>(*PATH(jarg1));
   p->base = std::make_shared<PathGeom>(*p->base);
+  for (auto &m : p->modifiers) m = std::make_shared<PathModifier>(*m);
   p->UpdateModifierStack();
   return NewSP(p);
 }
