@@ -28,6 +28,9 @@ public class GeomTests {
     return p;
   }
 
+  // A path whose base geometry is g itself (held without ownership).
+  static Path Of(PathGeom g) => new Path(new SWIGTYPE_p_std__shared_ptrT_c5x__PathGeom_t(Words(PathGeom.getCPtr(g).Handle, IntPtr.Zero), false));
+
   static (int, double) L(PathLocation l) => (l.Index(), Math.Round(l.Param(), 9));
 
   [Fact]
@@ -152,6 +155,11 @@ public class GeomTests {
     g.InsertCtrVector(new PathLocation(0, 1), Pt(0, 0, 1));
     g.InsertCtrVector(new PathLocation(1, 1), Pt(0, 0, 1));
     Path a = PathFrom(g), b = PathFrom(g);
+    // Equal geometries hash alike, whatever the bytes between the fields of a location handed in.
+    using var h = Build();
+    h.InsertCtrVector(new PathLocation(Words(unchecked((IntPtr)0x5A5A5A5A00000000L), (IntPtr)BitConverter.DoubleToInt64Bits(1)), false), Pt(0, 0, 1));
+    h.InsertCtrVector(new PathLocation(1, 1), Pt(0, 0, 1));
+    Assert.Equal(Of(g).ComputeGeomChecksum().ToString(), Of(h).ComputeGeomChecksum().ToString());
     // Five points a path, the empty path between them skipped.
     var it = new PathPointIterator();
     it.Init(new ObrerenVectorPathPtr { a, new Path(), b });

@@ -277,7 +277,8 @@ uuid PathGeom::Checksum() const {
   std::string bytes;
   for (const PathPoint &p : Tessellate()) bytes.append((const char *)&p.pt, sizeof(Point3D));
   for (const CtrPoint &c : ctrPts) {
-    bytes.append((const char *)&c.loc, sizeof(PathLocation));
+    bytes.append((const char *)&c.loc.index, sizeof(int));
+    bytes.append((const char *)&c.loc.param, sizeof(double));
     bytes.append((const char *)&c.tax, sizeof(Point3D));
   }
   return HashBytes(bytes);
