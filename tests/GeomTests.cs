@@ -147,6 +147,18 @@ public class GeomTests {
     Assert.Equal((0, 1.5), L(g.Start()));
     Assert.Equal((1, 1.0), L(g.End()));
     Assert.False(g.SetStartPoint(new PathLocation(1, 0.5)));
+    // On a closed path only the start moves: the control vector at the old start stays, and with it
+    // the axis at (30,0,0), between the old start and (30,40,0).
+    using var r = new PathGeom();
+    var sc = new PathGeom.SubCurve();
+    sc.Init(Curve(0, 0, 0, 30, 0, 0, 30, 40, 0, 0, 40, 0, 0, 0, 0));
+    r.AddSubCurve(sc);
+    r.InsertCtrVector(new PathLocation(0, 0), Pt(0, 0, 1));
+    r.InsertCtrVector(new PathLocation(0, 2), Pt(1, 0, 0));
+    Assert.True(r.SetStartPoint(new PathLocation(0, 3)));
+    var tax = Pt(0, 0, 0);
+    Assert.True(r.GetToolAxis(new PathLocation(1, 1), tax));
+    Assert.Equal(new[] { 0.6, 0, 0.8 }, Xyz(tax));
   }
 
   [Fact]

@@ -245,8 +245,7 @@ bool PathGeom::SetStartPoint(const PathLocation &loc) {
   int nb = (int)b.subCurves.size();
   for (CtrPoint &c : a.ctrPts) c.loc.index += nb;
   b.subCurves.insert(b.subCurves.end(), a.subCurves.begin(), a.subCurves.end());
-  for (const CtrPoint &c : a.ctrPts)
-    if (!(c.loc == PathLocation(nb, a.subCurves.empty() ? 0 : a.subCurves[0].start))) b.ctrPts.push_back(c);
+  b.ctrPts.insert(b.ctrPts.end(), a.ctrPts.begin(), a.ctrPts.end());
   subCurves = b.subCurves;
   ctrPts = b.ctrPts;
   Update();
