@@ -60,6 +60,9 @@ public class GeomTests {
     Assert.Equal(new[] { 10.0, 5, 0 }, Xyz(pp.pt));
     Assert.Equal(new[] { 0.707107, 0, 0.707107 }, Xyz(pp.tax));
     Assert.Equal((15.0, 10.0, false), (pp.curvilinear, pp.angHeader, pp.isAxis));
+    // The query point is already in view coordinates: only the path's points are mapped.
+    g.FindClosestPathPointInView(Pt(0, 5, 3), Mat(1, 0, 0, -10, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1), pp);
+    Assert.Equal((0, 1.5), L(pp.loc));
     // Reversed: starts where it ended, the control vectors follow their points.
     g.Reverse();
     Assert.Equal(30, g.Length(), 9);

@@ -29,6 +29,14 @@ namespace Peltalix.Tests
             return Array.ConvertAll(v, d => Math.Round(d, 6));
         }
 
+        // An ObrerenTransform: a 4x4 row-major matrix.
+        public static SWIGTYPE_p_ObrerenTransform Mat(params double[] m)
+        {
+            IntPtr p = Marshal.AllocHGlobal(16 * sizeof(double));
+            Marshal.Copy(m, 0, p, 16);
+            return new SWIGTYPE_p_ObrerenTransform(p, false);
+        }
+
         // A polyline curve: shared_ptr<ICurve> without control block, ICurve = vector<Point3D>.
         public static SWIGTYPE_p_std__shared_ptrT_c5x__ICurve_t Curve(params double[] xyz)
         {

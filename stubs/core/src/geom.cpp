@@ -149,7 +149,7 @@ Point3D Apply(const double m[4][4], const Point3D &p, double w = 1) {
 /* Closest location to q; with a view matrix, closest in the view plane (x, y). */
 PathLocation Closest(const PathGeom &g, const Point3D &q, const double (*view)[4] = nullptr) {
   auto map = [&](const Point3D &p) { Point3D v = view ? Apply(view, p) : p; if (view) v.z = 0; return v; };
-  Point3D mq = map(q);
+  Point3D mq = q;
   PathLocation best = g.Start();
   double bestD = -1;
   auto consider = [&](const PathLocation &l, const Point3D &p) {
