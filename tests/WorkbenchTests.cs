@@ -53,6 +53,13 @@ namespace Peltalix.Tests
             return Xyz(pp.pt);
         }
 
+        static PathSelection At(Path p, double param)
+        {
+            var sel = new PathSelection();
+            sel.SetLocationUnique(p, new PathLocation(0, param));
+            return sel;
+        }
+
         static PathModification.Type[] Types(ModificationTracker t)
         {
             var list = new PathModificationList();
@@ -148,13 +155,21 @@ namespace Peltalix.Tests
             reverse.Run(reversed);
             Assert.Equal(new[] { PathModification.Type.Edited }, Types(reversed));
             Assert.Equal(new[] { 10.0, 0, 0 }, StartOf(a));
+
+            // The piece split off comes back after its path on redo.
+            wb.SetSelection(At(a, 0.5));
+            RunOnSelection(wb, new SplitPathOperator(db));
+            wb.Undo();
+            wb.Redo();
+            Assert.Equal("A 1", db.GetPath(1).name);
         }
 
         [Fact]
         public void TrackerMergesAndDiffsModifications()
         {
-            var db = NewWb().GetPathDB();
-            Path a = db.NewPath("A"), b = db.NewPath("B");
+            var wb = NewWb();
+            var db = wb.GetPathDB();
+            Path a = db.NewPath("A"), b = db.NewPath("B"), d = db.NewPath("D");
             PathGroup g = db.NewGroup("G");
 
             var t = new ModificationTracker();
@@ -169,6 +184,10 @@ namespace Peltalix.Tests
             Assert.False(t.GroupsChanged());
             g.name = "G2";
             Assert.True(t.GroupsChanged());
+            // Undone, the removed path is back at its place.
+            wb.CreateUndoAndDispatchModifications(t, "Edit");
+            wb.Undo();
+            Assert.Equal(new[] { "A", "B", "D" }, Names(db.GetPathList()));
 
             // created then removed is nothing; removed then created again is an edit
             var u = new ModificationTracker();

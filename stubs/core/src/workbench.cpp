@@ -167,7 +167,7 @@ void UndoObject::Apply(bool undoing) {
     bool present = e.type == PathModification::Created ? !undoing : e.type == PathModification::Removed ? undoing : true;
     if (e.type == PathModification::Edited) *e.path = Snapshot(undoing ? e.before : e.after);
     else if (!present) db.RemovePath(e.path->id);
-    else if (!db.FindPath(e.path->id)) db.paths.push_back(e.path);
+    else if (!db.FindPath(e.path->id)) db.paths.insert(db.paths.begin() + std::min(e.index, (int)db.paths.size()), e.path);
   }
   for (auto &g : groups) *g.first = undoing ? g.second.first : g.second.second;
   auto &sel = undoing ? selBefore : selAfter;
@@ -184,8 +184,13 @@ static std::shared_ptr<UndoObject> MakeUndo(const ModificationTracker &t, const 
   for (size_t i = 0; i < t.mods.size(); i++) {
     const PathPtr &p = t.modPaths[i];
     UndoObject::Entry e{p, t.mods[i].type, Snapshot(*p), Snapshot(*p)};
-    for (auto &s : t.saved)
+    e.index = (int)(std::find(w->db->paths.begin(), w->db->paths.end(), p) - w->db->paths.begin());
+    int kept = 0;
+    for (auto &s : t.saved) {
       if (s.first->id == p->id) e.before = Snapshot(s.second);
+      if (s.first->id == p->id && e.type == PathModification::Removed) e.index = kept;
+      kept += w->db->FindPath(s.first->id) != nullptr;
+    }
     u->entries.push_back(e);
   }
   for (auto &g : t.groups) u->groups.push_back({g.first, {g.second, *g.first}});

@@ -67,6 +67,8 @@ struct UndoObject {
     PathPtr path;
     int type;
     Path before, after;
+    int index;   /* where it goes back: its place after the change if created; if removed, the
+                    number of paths saved before it that the database keeps */
   };
   std::string name;
   std::weak_ptr<Workbench> wb;
