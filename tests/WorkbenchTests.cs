@@ -46,10 +46,12 @@ namespace Peltalix.Tests
         static ToolParam Tool(SWIGTYPE_p_std__shared_ptrT_c5x__ToolParam_t held) =>
             new ToolParam(Marshal.ReadIntPtr(SWIGTYPE_p_std__shared_ptrT_c5x__ToolParam_t.getCPtr(held).Handle), false);
 
-        static double[] StartOf(Path p)
+        static double[] StartOf(Path p) => PointOf(p, p.Start());
+
+        static double[] PointOf(Path p, PathLocation l)
         {
             var pp = new PathPoint();
-            p.GetPointInfo(p.Start(), pp);
+            p.GetPointInfo(l, pp);
             return Xyz(pp.pt);
         }
 
@@ -156,6 +158,14 @@ namespace Peltalix.Tests
             Assert.Equal(new[] { PathModification.Type.Edited }, Types(reversed));
             Assert.Equal(new[] { 10.0, 0, 0 }, StartOf(a));
 
+            // Straightening edits a copy of the curve handed in, so undo restores the point.
+            Path z = MakePath(0, 0, 0, 5, 5, 0, 10, 0, 0);
+            db.AddPath(z, "Z");
+            wb.SetSelection(Select(z));
+            RunOnSelection(wb, new StraightenOperator(wb.GetPathProjectionTool()));
+            Assert.Equal(new[] { 5.0, 0, 0 }, PointOf(z, new PathLocation(0, 1)));
+            wb.Undo();
+            Assert.Equal(new[] { 5.0, 5, 0 }, PointOf(z, new PathLocation(0, 1)));
             // The piece split off comes back after its path on redo.
             wb.SetSelection(At(a, 0.5));
             RunOnSelection(wb, new SplitPathOperator(db));

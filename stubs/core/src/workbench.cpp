@@ -405,7 +405,7 @@ struct StraightenOperator : FuncRangeOperator {
       }
     for (auto &m : moves) {
       SubCurve &sc = g.subCurves[m.first.index];
-      if (sc.curve.use_count() > 1) sc.curve = std::make_shared<ICurve>(*sc.curve);
+      sc.curve = std::make_shared<ICurve>(*sc.curve);
       sc.curve->pts[(size_t)m.first.param] = m.second;
     }
     size_t n = g.ctrPts.size();
