@@ -172,6 +172,12 @@ namespace Peltalix.Tests
             wb.Undo();
             wb.Redo();
             Assert.Equal("A 1", db.GetPath(1).name);
+            // A double axis at the start of a closed path puts the second on its twin, the end.
+            Path r = MakePath(0, 0, 0, 30, 0, 0, 30, 40, 0, 0, 40, 0, 0, 0, 0);
+            var insert = new InsertAxisOperator(true);
+            insert.SetInput(At(r, 0));
+            insert.Run();
+            Assert.True(r.IsAxis(new PathLocation(0, 4)));
         }
 
         [Fact]

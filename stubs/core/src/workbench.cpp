@@ -8,6 +8,9 @@
 
 using namespace c5x;
 
+/* Export of the geometry area, reached through its handle type. */
+extern "C" unsigned int CSharp_Peltalix_PathGeom_GetTwinLocation__SWIG_1(void *jarg1, void *jarg2, void *jarg3);
+
 #define WB(p) SP<Workbench>(p)
 #define PATHP(p) SP<Path>(p)
 #define SEL(p) ((PathSelection *)(p))
@@ -458,10 +461,12 @@ struct InsertAxisOperator : FuncSelOperator {
     bool changed = false;
     for (const PathLocation &l : locs) {
       if (!g.IsValid(l)) continue;
-      int have = (int)std::count_if(g.ctrPts.begin(), g.ctrPts.end(), [&](const CtrPoint &c) { return c.loc == l; });
-      for (int k = have; k < (doubleAxis ? 2 : 1); k++) {
+      PathLocation at[2] = {l, l};
+      int n = doubleAxis && CSharp_Peltalix_PathGeom_GetTwinLocation__SWIG_1(&g, (void *)&l, &at[1]) ? 2 : 1;
+      for (int k = 0; k < n; k++) {
+        if (std::count_if(g.ctrPts.begin(), g.ctrPts.end(), [&](const CtrPoint &c) { return c.loc == at[k]; })) continue;
         CtrPoint c;
-        c.loc = l;
+        c.loc = at[k];
         c.tax = AxisAt(g, l);
         g.ctrPts.push_back(c);
         changed = true;
