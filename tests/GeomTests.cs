@@ -71,6 +71,11 @@ public class GeomTests {
     Assert.Equal(new[] { 1.0, 0, 0 }, Xyz(pp.tax));
     Assert.True(pp.isAxis);
     Assert.True(g.IsCtrVector(new PathLocation(1, 2)));
+    // A generated path keeping g turns its tool axes as PathGeom.Transform does: to unit length.
+    new GeneratedPath(Words(PathGeom.getCPtr(g).Handle, IntPtr.Zero), false).Transform(Mat(0.5, 0, 0, 0, 0, 0.5, 0, 0, 0, 0, 0.5, 0, 0, 0, 0, 1));
+    Assert.True(g.GetPointInfo(g.Start(), pp));
+    Assert.Equal(new[] { 0.0, 5, 0 }, Xyz(pp.pt));
+    Assert.Equal(new[] { 1.0, 0, 0 }, Xyz(pp.tax));
   }
 
   [Fact]

@@ -345,7 +345,10 @@ SWIGEXPORT void CSharp_Peltalix_GeneratedPath_Transform(void *jarg1, void *jarg2
     for (Point3D &p : c->pts) p = rot(p, 1);
     sc.curve = c;
   }
-  for (CtrPoint &c : g.ctrPts) c.tax = rot(c.tax, 0);
+  for (CtrPoint &c : g.ctrPts) {
+    c.tax = rot(c.tax, 0);
+    if (c.tax.Norm() > 0) c.tax = c.tax * (1 / c.tax.Norm());
+  }
   g.Update();
 }
 
