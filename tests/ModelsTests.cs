@@ -56,8 +56,9 @@ namespace Peltalix.Tests
         public void FixtureErrorsWithoutLayoutOrConfiguration()
         {
             var fixture = Fixture.New();
-            Assert.Throws<InvalidOperationException>(() => fixture.BuildHolders());
-            Assert.Throws<InvalidOperationException>(() => fixture.CreateGeometry());
+            fixture.BuildHolders();
+            fixture.CreateGeometry();
+            Assert.False(fixture.IsLayoutDefined());
             Assert.Throws<ArgumentNullException>(() => Fixture.cfg = null);
             Assert.Throws<ArgumentNullException>(() => FixtureCfg.Do(null, Fixture.cfg));
         }

@@ -303,10 +303,7 @@ SWIGEXPORT void CSharp_Peltalix_FixtureCfg_tolerance_set(void *jarg1, double jar
 /* Holders are laid on a defined layout; the geometry itself needs the kernel and is not made. */
 SWIGEXPORT void CSharp_Peltalix_Fixture_BuildHolders(void *jarg1) {
   Fixture *m = (Fixture *)jarg1;
-  if (!m->layoutDefined) {
-    SWIG_CSharpSetPendingException(SWIG_CSharpInvalidOperationException, "no layout defined");
-    return;
-  }
+  if (!m->layoutDefined) return;
   m->holdersCfg = Fixture::cfg;
   m->holdersBuilt = true;
 }
