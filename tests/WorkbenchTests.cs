@@ -245,6 +245,7 @@ namespace Peltalix.Tests
             Assert.Equal(t2.GetId().ToString(), Tool(wb.GetCurrentToolParam()).GetId().ToString());
             wb.SetCurrentToolParam(t1.GetId());
             Assert.Equal(t1.GetId().ToString(), Tool(wb.GetCurrentToolParam()).GetId().ToString());
+            Assert.Null(wb.GetTool());   // no assembly in the tool parameter
         }
 
         [Fact]

@@ -298,8 +298,8 @@ public class Workbench : IDisposable {
   }
 
   public virtual SWIGTYPE_p_obreren__ToolAssemblyItemPtr GetTool() {
-    // Owned, so the tool item wrapper deletes its native value on Dispose.
-    SWIGTYPE_p_obreren__ToolAssemblyItemPtr ret = new SWIGTYPE_p_obreren__ToolAssemblyItemPtr(CorePINVOKE.Workbench_GetTool(swigCPtr), true);
+    IntPtr cPtr = CorePINVOKE.Workbench_GetTool(swigCPtr);
+    SWIGTYPE_p_obreren__ToolAssemblyItemPtr ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_obreren__ToolAssemblyItemPtr(cPtr, true);
     if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

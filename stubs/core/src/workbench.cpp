@@ -1935,10 +1935,10 @@ SWIGEXPORT unsigned int CSharp_Peltalix_Workbench_IsToolVisible(void *jarg1) {
   return WB(jarg1)->toolVisible;
 }
 
-/* The current tool parameter's assembly (the stand-in's assembly is its tool). */
+/* The current tool parameter's assembly (the stand-in's assembly is its tool); none, a zero pointer. */
 SWIGEXPORT void *CSharp_Peltalix_Workbench_GetTool(void *jarg1) {
   ToolParamPtr &tp = WB(jarg1)->toolParam;
-  return new obreren::ToolAssemblyItemPtr(tp ? tp->assembly : nullptr);
+  return NewSP(tp ? tp->assembly : nullptr);
 }
 
 /* Drawing: nothing to draw on. */
