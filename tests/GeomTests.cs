@@ -28,6 +28,9 @@ public class GeomTests {
     return p;
   }
 
+  // A path whose base geometry is g itself (held without ownership).
+  static Path Of(PathGeom g) => new Path(new SWIGTYPE_p_std__shared_ptrT_c5x__PathGeom_t(Words(PathGeom.getCPtr(g).Handle, IntPtr.Zero), false));
+
   static (int, double) L(PathLocation l) => (l.Index(), Math.Round(l.Param(), 9));
 
   [Fact]
@@ -57,6 +60,9 @@ public class GeomTests {
     Assert.Equal(new[] { 10.0, 5, 0 }, Xyz(pp.pt));
     Assert.Equal(new[] { 0.707107, 0, 0.707107 }, Xyz(pp.tax));
     Assert.Equal((15.0, 10.0, false), (pp.curvilinear, pp.angHeader, pp.isAxis));
+    // The query point is already in view coordinates: only the path's points are mapped.
+    g.FindClosestPathPointInView(Pt(0, 5, 3), Mat(1, 0, 0, -10, 0, 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1), pp);
+    Assert.Equal((0, 1.5), L(pp.loc));
     // Reversed: starts where it ended, the control vectors follow their points.
     g.Reverse();
     Assert.Equal(30, g.Length(), 9);
@@ -65,6 +71,11 @@ public class GeomTests {
     Assert.Equal(new[] { 1.0, 0, 0 }, Xyz(pp.tax));
     Assert.True(pp.isAxis);
     Assert.True(g.IsCtrVector(new PathLocation(1, 2)));
+    // A generated path keeping g turns its tool axes as PathGeom.Transform does: to unit length.
+    new GeneratedPath(Words(PathGeom.getCPtr(g).Handle, IntPtr.Zero), false).Transform(Mat(0.5, 0, 0, 0, 0, 0.5, 0, 0, 0, 0, 0.5, 0, 0, 0, 0, 1));
+    Assert.True(g.GetPointInfo(g.Start(), pp));
+    Assert.Equal(new[] { 0.0, 5, 0 }, Xyz(pp.pt));
+    Assert.Equal(new[] { 1.0, 0, 0 }, Xyz(pp.tax));
   }
 
   [Fact]
@@ -144,6 +155,18 @@ public class GeomTests {
     Assert.Equal((0, 1.5), L(g.Start()));
     Assert.Equal((1, 1.0), L(g.End()));
     Assert.False(g.SetStartPoint(new PathLocation(1, 0.5)));
+    // On a closed path only the start moves: the control vector at the old start stays, and with it
+    // the axis at (30,0,0), between the old start and (30,40,0).
+    using var r = new PathGeom();
+    var sc = new PathGeom.SubCurve();
+    sc.Init(Curve(0, 0, 0, 30, 0, 0, 30, 40, 0, 0, 40, 0, 0, 0, 0));
+    r.AddSubCurve(sc);
+    r.InsertCtrVector(new PathLocation(0, 0), Pt(0, 0, 1));
+    r.InsertCtrVector(new PathLocation(0, 2), Pt(1, 0, 0));
+    Assert.True(r.SetStartPoint(new PathLocation(0, 3)));
+    var tax = Pt(0, 0, 0);
+    Assert.True(r.GetToolAxis(new PathLocation(1, 1), tax));
+    Assert.Equal(new[] { 0.6, 0, 0.8 }, Xyz(tax));
   }
 
   [Fact]
@@ -152,6 +175,11 @@ public class GeomTests {
     g.InsertCtrVector(new PathLocation(0, 1), Pt(0, 0, 1));
     g.InsertCtrVector(new PathLocation(1, 1), Pt(0, 0, 1));
     Path a = PathFrom(g), b = PathFrom(g);
+    // Equal geometries hash alike, whatever the bytes between the fields of a location handed in.
+    using var h = Build();
+    h.InsertCtrVector(new PathLocation(Words(unchecked((IntPtr)0x5A5A5A5A00000000L), (IntPtr)BitConverter.DoubleToInt64Bits(1)), false), Pt(0, 0, 1));
+    h.InsertCtrVector(new PathLocation(1, 1), Pt(0, 0, 1));
+    Assert.Equal(Of(g).ComputeGeomChecksum().ToString(), Of(h).ComputeGeomChecksum().ToString());
     // Five points a path, the empty path between them skipped.
     var it = new PathPointIterator();
     it.Init(new ObrerenVectorPathPtr { a, new Path(), b });

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using Xunit;
+using static Peltalix.Tests.NativeShapes;
 
 namespace Peltalix.Tests
 {
@@ -22,17 +23,23 @@ namespace Peltalix.Tests
             var db = NewDb();
             Path a = db.NewPath("Contour");
             Path b = db.NewPath("Contour");
-            var c = new Path();
+            var c = MakePath(0, 0, 0, 1, 0, 0);
             Assert.Equal(2, db.AddPath(c, "Pocket"));
             Assert.Equal(new[] { "Contour", "Contour 1", "Pocket" }, Enumerable.Range(0, db.GetNbPaths()).Select(i => db.GetPath(i).name));
             Assert.Equal(b.name, db.GetPath(b.id).name);
             Assert.Equal("Contour copy", db.CopyPath(a.id).name);
+            // Each copy has modifiers of its own: clearing it leaves the original's final geometry.
+            c.InsertModifier(0, new SWIGTYPE_p_std__shared_ptrT_c5x__PathModifier_t(Words(Words(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), IntPtr.Zero), false));
+            foreach (Path copy in new[] { db.CopyPath(c.id), c.Clone(), c.Copy(null) }) copy.Clear();
+            Assert.False(c.IsEmpty());
 
             PathGroup g = db.NewGroup("Roughing");
             g.paths.Add(new PathGroup.PathRef(b.id));
             g.paths.Add(new PathGroup.PathRef(c.id));
             Assert.Equal("Roughing 1", db.NewGroup("Roughing").name);
             Assert.Equal(g.id.ToString(), db.GetGroup(0).id.ToString());
+            Assert.Equal(1, db.AddGroup(PathGroup.New(), db.GetGroup(1).id));
+            Assert.Equal((0, 3), (db.AddGroup(g), db.GetNbGroups()));
 
             PathGroup.PathDb = db;
             PathGroup.UuidToPath = new Dictionary<string, Path> { { b.id.ToString(), b } };

@@ -46,11 +46,20 @@ namespace Peltalix.Tests
         static ToolParam Tool(SWIGTYPE_p_std__shared_ptrT_c5x__ToolParam_t held) =>
             new ToolParam(Marshal.ReadIntPtr(SWIGTYPE_p_std__shared_ptrT_c5x__ToolParam_t.getCPtr(held).Handle), false);
 
-        static double[] StartOf(Path p)
+        static double[] StartOf(Path p) => PointOf(p, p.Start());
+
+        static double[] PointOf(Path p, PathLocation l)
         {
             var pp = new PathPoint();
-            p.GetPointInfo(p.Start(), pp);
+            p.GetPointInfo(l, pp);
             return Xyz(pp.pt);
+        }
+
+        static PathSelection At(Path p, double param)
+        {
+            var sel = new PathSelection();
+            sel.SetLocationUnique(p, new PathLocation(0, param));
+            return sel;
         }
 
         static PathModification.Type[] Types(ModificationTracker t)
@@ -148,13 +157,35 @@ namespace Peltalix.Tests
             reverse.Run(reversed);
             Assert.Equal(new[] { PathModification.Type.Edited }, Types(reversed));
             Assert.Equal(new[] { 10.0, 0, 0 }, StartOf(a));
+
+            // Straightening edits a copy of the curve handed in, so undo restores the point.
+            Path z = MakePath(0, 0, 0, 5, 5, 0, 10, 0, 0);
+            db.AddPath(z, "Z");
+            wb.SetSelection(Select(z));
+            RunOnSelection(wb, new StraightenOperator(wb.GetPathProjectionTool()));
+            Assert.Equal(new[] { 5.0, 0, 0 }, PointOf(z, new PathLocation(0, 1)));
+            wb.Undo();
+            Assert.Equal(new[] { 5.0, 5, 0 }, PointOf(z, new PathLocation(0, 1)));
+            // The piece split off comes back after its path on redo.
+            wb.SetSelection(At(a, 0.5));
+            RunOnSelection(wb, new SplitPathOperator(db));
+            wb.Undo();
+            wb.Redo();
+            Assert.Equal("A 1", db.GetPath(1).name);
+            // A double axis at the start of a closed path puts the second on its twin, the end.
+            Path r = MakePath(0, 0, 0, 30, 0, 0, 30, 40, 0, 0, 40, 0, 0, 0, 0);
+            var insert = new InsertAxisOperator(true);
+            insert.SetInput(At(r, 0));
+            insert.Run();
+            Assert.True(r.IsAxis(new PathLocation(0, 4)));
         }
 
         [Fact]
         public void TrackerMergesAndDiffsModifications()
         {
-            var db = NewWb().GetPathDB();
-            Path a = db.NewPath("A"), b = db.NewPath("B");
+            var wb = NewWb();
+            var db = wb.GetPathDB();
+            Path a = db.NewPath("A"), b = db.NewPath("B"), d = db.NewPath("D");
             PathGroup g = db.NewGroup("G");
 
             var t = new ModificationTracker();
@@ -169,6 +200,10 @@ namespace Peltalix.Tests
             Assert.False(t.GroupsChanged());
             g.name = "G2";
             Assert.True(t.GroupsChanged());
+            // Undone, the removed path is back at its place.
+            wb.CreateUndoAndDispatchModifications(t, "Edit");
+            wb.Undo();
+            Assert.Equal(new[] { "A", "B", "D" }, Names(db.GetPathList()));
 
             // created then removed is nothing; removed then created again is an edit
             var u = new ModificationTracker();
@@ -210,6 +245,7 @@ namespace Peltalix.Tests
             Assert.Equal(t2.GetId().ToString(), Tool(wb.GetCurrentToolParam()).GetId().ToString());
             wb.SetCurrentToolParam(t1.GetId());
             Assert.Equal(t1.GetId().ToString(), Tool(wb.GetCurrentToolParam()).GetId().ToString());
+            Assert.Null(wb.GetTool());   // no assembly in the tool parameter
         }
 
         [Fact]

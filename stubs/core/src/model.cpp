@@ -245,8 +245,7 @@ bool PathGeom::SetStartPoint(const PathLocation &loc) {
   int nb = (int)b.subCurves.size();
   for (CtrPoint &c : a.ctrPts) c.loc.index += nb;
   b.subCurves.insert(b.subCurves.end(), a.subCurves.begin(), a.subCurves.end());
-  for (const CtrPoint &c : a.ctrPts)
-    if (!(c.loc == PathLocation(nb, a.subCurves.empty() ? 0 : a.subCurves[0].start))) b.ctrPts.push_back(c);
+  b.ctrPts.insert(b.ctrPts.end(), a.ctrPts.begin(), a.ctrPts.end());
   subCurves = b.subCurves;
   ctrPts = b.ctrPts;
   Update();
@@ -277,7 +276,8 @@ uuid PathGeom::Checksum() const {
   std::string bytes;
   for (const PathPoint &p : Tessellate()) bytes.append((const char *)&p.pt, sizeof(Point3D));
   for (const CtrPoint &c : ctrPts) {
-    bytes.append((const char *)&c.loc, sizeof(PathLocation));
+    bytes.append((const char *)&c.loc.index, sizeof(int));
+    bytes.append((const char *)&c.loc.param, sizeof(double));
     bytes.append((const char *)&c.tax, sizeof(Point3D));
   }
   return HashBytes(bytes);

@@ -46,6 +46,7 @@ static void *CopyPathInDb(PathDatabase &db, const PathPtr &src) {
   auto p = std::make_shared<Path>(*src);
   p->id = uuid::Generate();
   p->base = std::make_shared<PathGeom>(*src->base);
+  for (auto &m : p->modifiers) m = std::make_shared<PathModifier>(*m);
   p->UpdateModifierStack();
   p->name = NewPathName(db, src->name, true);
   db.paths.push_back(p);
@@ -56,12 +57,15 @@ static int AddGroupToDb(void *jarg1, void *jarg2, const uuid *before) {
   SWIG_NULLCHECK(jarg2, -1);
   auto &db = DB(jarg1);
   PathGroupPtr g = GROUP(jarg2);
+  for (size_t i = 0; i < db->groups.size(); i++)
+    if (db->groups[i]->id == g->id) return (int)i;
   g->db = db;
   auto it = db->groups.end();
   if (before)
     for (auto k = db->groups.begin(); k != db->groups.end(); ++k)
       if ((*k)->id == *before) it = k;
-  return (int)(db->groups.insert(it, g) - db->groups.begin());
+  it = db->groups.insert(it, g);
+  return (int)(it - db->groups.begin());
 }
 
 static void *NewGroupInDb(void *jarg1, const std::string &baseName) {
@@ -234,6 +238,7 @@ SWIGEXPORT void *CSharp_Peltalix_new_Path__SWIG_2(void *jarg1, void *jarg2) {
   if (jarg2) {
     *p = *PATH(jarg2);
     p->id = uuid::Generate();
+    for (auto &m : p->modifiers) m = std::make_shared<PathModifier>(*m);
   }
   if (jarg1 && SP<PathGeom>(jarg1)) p->base = SP<PathGeom>(jarg1);
   p->UpdateModifierStack();
@@ -255,6 +260,7 @@ SWIGEXPORT void *CSharp_Peltalix_Path_New__SWIG_1() {
 SWIGEXPORT void *CSharp_Peltalix_Path_Clone(void *jarg1) {
   auto p = std::make_shared<Path>(*PATH(jarg1));
   p->base = std::make_shared<PathGeom>(*p->base);
+  for (auto &m : p->modifiers) m = std::make_shared<PathModifier>(*m);
   p->UpdateModifierStack();
   return NewSP(p);
 }

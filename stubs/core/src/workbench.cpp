@@ -8,6 +8,9 @@
 
 using namespace c5x;
 
+/* Export of the geometry area, reached through its handle type. */
+extern "C" unsigned int CSharp_Peltalix_PathGeom_GetTwinLocation__SWIG_1(void *jarg1, void *jarg2, void *jarg3);
+
 #define WB(p) SP<Workbench>(p)
 #define PATHP(p) SP<Path>(p)
 #define SEL(p) ((PathSelection *)(p))
@@ -167,7 +170,7 @@ void UndoObject::Apply(bool undoing) {
     bool present = e.type == PathModification::Created ? !undoing : e.type == PathModification::Removed ? undoing : true;
     if (e.type == PathModification::Edited) *e.path = Snapshot(undoing ? e.before : e.after);
     else if (!present) db.RemovePath(e.path->id);
-    else if (!db.FindPath(e.path->id)) db.paths.push_back(e.path);
+    else if (!db.FindPath(e.path->id)) db.paths.insert(db.paths.begin() + std::min(e.index, (int)db.paths.size()), e.path);
   }
   for (auto &g : groups) *g.first = undoing ? g.second.first : g.second.second;
   auto &sel = undoing ? selBefore : selAfter;
@@ -184,8 +187,13 @@ static std::shared_ptr<UndoObject> MakeUndo(const ModificationTracker &t, const 
   for (size_t i = 0; i < t.mods.size(); i++) {
     const PathPtr &p = t.modPaths[i];
     UndoObject::Entry e{p, t.mods[i].type, Snapshot(*p), Snapshot(*p)};
-    for (auto &s : t.saved)
+    e.index = (int)(std::find(w->db->paths.begin(), w->db->paths.end(), p) - w->db->paths.begin());
+    int kept = 0;
+    for (auto &s : t.saved) {
       if (s.first->id == p->id) e.before = Snapshot(s.second);
+      if (s.first->id == p->id && e.type == PathModification::Removed) e.index = kept;
+      kept += w->db->FindPath(s.first->id) != nullptr;
+    }
     u->entries.push_back(e);
   }
   for (auto &g : t.groups) u->groups.push_back({g.first, {g.second, *g.first}});
@@ -400,7 +408,7 @@ struct StraightenOperator : FuncRangeOperator {
       }
     for (auto &m : moves) {
       SubCurve &sc = g.subCurves[m.first.index];
-      if (sc.curve.use_count() > 1) sc.curve = std::make_shared<ICurve>(*sc.curve);
+      sc.curve = std::make_shared<ICurve>(*sc.curve);
       sc.curve->pts[(size_t)m.first.param] = m.second;
     }
     size_t n = g.ctrPts.size();
@@ -453,10 +461,12 @@ struct InsertAxisOperator : FuncSelOperator {
     bool changed = false;
     for (const PathLocation &l : locs) {
       if (!g.IsValid(l)) continue;
-      int have = (int)std::count_if(g.ctrPts.begin(), g.ctrPts.end(), [&](const CtrPoint &c) { return c.loc == l; });
-      for (int k = have; k < (doubleAxis ? 2 : 1); k++) {
+      PathLocation at[2] = {l, l};
+      int n = doubleAxis && CSharp_Peltalix_PathGeom_GetTwinLocation__SWIG_1(&g, (void *)&l, &at[1]) ? 2 : 1;
+      for (int k = 0; k < n; k++) {
+        if (std::count_if(g.ctrPts.begin(), g.ctrPts.end(), [&](const CtrPoint &c) { return c.loc == at[k]; })) continue;
         CtrPoint c;
-        c.loc = l;
+        c.loc = at[k];
         c.tax = AxisAt(g, l);
         g.ctrPts.push_back(c);
         changed = true;
@@ -1925,10 +1935,10 @@ SWIGEXPORT unsigned int CSharp_Peltalix_Workbench_IsToolVisible(void *jarg1) {
   return WB(jarg1)->toolVisible;
 }
 
-/* The current tool parameter's assembly (the stand-in's assembly is its tool). */
+/* The current tool parameter's assembly (the stand-in's assembly is its tool); none, a zero pointer. */
 SWIGEXPORT void *CSharp_Peltalix_Workbench_GetTool(void *jarg1) {
   ToolParamPtr &tp = WB(jarg1)->toolParam;
-  return new obreren::ToolAssemblyItemPtr(tp ? tp->assembly : nullptr);
+  return NewSP(tp ? tp->assembly : nullptr);
 }
 
 /* Drawing: nothing to draw on. */
