@@ -10,9 +10,10 @@ using namespace c5x;
 namespace c5x { struct Workbench; struct GraphicView; }
 typedef std::shared_ptr<Workbench> WorkbenchPtr;
 
-/* Exports of the workbench area, reached through their handle types. */
+/* Exports of the workbench and geometry areas, reached through their handle types. */
 extern "C" void *CSharp_Peltalix_Workbench_New(void *jarg1);
 extern "C" void CSharp_Peltalix_Workbench_SetSelection(void *jarg1, void *jarg2);
+extern "C" void CSharp_Peltalix_PathGeom_Transform(void *jarg1, void *jarg2);
 
 namespace {
 
@@ -329,27 +330,9 @@ SWIGEXPORT void *CSharp_Peltalix_GeneratedPath_ToPathGeom(void *jarg1) {
   return NewSP(std::make_shared<PathGeom>(*((GeneratedPath *)jarg1)->geom));
 }
 
-/* mat: a 4x4 row-major matrix applied to points; its 3x3 part turns the tool axes. */
+/* mat: a 4x4 row-major matrix; the generated geometry is transformed as PathGeom.Transform does. */
 SWIGEXPORT void CSharp_Peltalix_GeneratedPath_Transform(void *jarg1, void *jarg2) {
-  SWIG_NULLCHECK(jarg2, );
-  const double (*m)[4] = (const double (*)[4])jarg2;
-  auto rot = [&](const Point3D &p, double w) {
-    double v[3] = {p.x, p.y, p.z}, r[3];
-    for (int i = 0; i < 3; i++) r[i] = m[i][0] * v[0] + m[i][1] * v[1] + m[i][2] * v[2] + m[i][3] * w;
-    return Point3D(r[0], r[1], r[2]);
-  };
-  PathGeom &g = *((GeneratedPath *)jarg1)->geom;
-  for (SubCurve &sc : g.subCurves) {
-    if (!sc.curve) continue;
-    auto c = std::make_shared<ICurve>(*sc.curve);
-    for (Point3D &p : c->pts) p = rot(p, 1);
-    sc.curve = c;
-  }
-  for (CtrPoint &c : g.ctrPts) {
-    c.tax = rot(c.tax, 0);
-    if (c.tax.Norm() > 0) c.tax = c.tax * (1 / c.tax.Norm());
-  }
-  g.Update();
+  CSharp_Peltalix_PathGeom_Transform(((GeneratedPath *)jarg1)->geom.get(), jarg2);
 }
 
 /* The part's faces and the paths fitted on them need the kernel: the stand-in has none, so the

@@ -287,6 +287,7 @@ void FrameMatrix(const PathPoint &p, const Point3D &zdir, McXMatrix &m) {
 
 void TransformGeom(PathGeom &g, const ObrerenTransform &t) {
   for (SubCurve &sc : g.subCurves) {
+    if (!sc.curve) continue;
     auto c = std::make_shared<ICurve>(*sc.curve);
     for (Point3D &p : c->pts) p = Apply(t.m, p);
     sc.curve = c;
