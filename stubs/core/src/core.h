@@ -153,6 +153,7 @@ struct Path {
   uuid Checksum() const;
 };
 typedef std::shared_ptr<Path> PathPtr;
+Path Snapshot(const Path &p);                     /* a deep copy: geometry and modifiers not shared */
 typedef std::vector<PathPtr> PathVec;             /* ObrerenVector<shared_ptr<Path>> */
 
 struct PathRef {

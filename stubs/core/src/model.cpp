@@ -298,6 +298,16 @@ void Path::UpdateModifierStack(int from) {
   }
 }
 
+Path Snapshot(const Path &p) {
+  Path s = p;
+  s.base = std::make_shared<PathGeom>(*p.base);
+  for (auto &m : s.modifiers) {
+    m = std::make_shared<PathModifier>(*m);
+    if (m->result) m->result = std::make_shared<PathGeom>(*m->result);
+  }
+  return s;
+}
+
 uuid Path::Checksum() const {
   uuid g = Final()->Checksum();
   std::string bytes((const char *)g.data, 16);

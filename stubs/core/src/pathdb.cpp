@@ -43,10 +43,8 @@ static void *NewPathInDb(void *jarg1, const char *baseName) {
 
 static void *CopyPathInDb(PathDatabase &db, const PathPtr &src) {
   if (!src) return nullptr;
-  auto p = std::make_shared<Path>(*src);
+  auto p = std::make_shared<Path>(Snapshot(*src));
   p->id = uuid::Generate();
-  p->base = std::make_shared<PathGeom>(*src->base);
-  for (auto &m : p->modifiers) m = std::make_shared<PathModifier>(*m);
   p->UpdateModifierStack();
   p->name = NewPathName(db, src->name, true);
   db.paths.push_back(p);
@@ -258,9 +256,7 @@ SWIGEXPORT void *CSharp_Peltalix_Path_New__SWIG_1() {
 }
 
 SWIGEXPORT void *CSharp_Peltalix_Path_Clone(void *jarg1) {
-  auto p = std::make_shared<Path>(*PATH(jarg1));
-  p->base = std::make_shared<PathGeom>(*p->base);
-  for (auto &m : p->modifiers) m = std::make_shared<PathModifier>(*m);
+  auto p = std::make_shared<Path>(Snapshot(*PATH(jarg1)));
   p->UpdateModifierStack();
   return NewSP(p);
 }

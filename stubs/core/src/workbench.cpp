@@ -42,17 +42,6 @@ static Point3D Cross(const Point3D &a, const Point3D &b) {
   return Point3D(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
 }
 
-/* A deep copy: geometry and modifiers are not shared with the original. */
-static Path Snapshot(const Path &p) {
-  Path s = p;
-  s.base = std::make_shared<PathGeom>(*p.base);
-  for (auto &m : s.modifiers) {
-    m = std::make_shared<PathModifier>(*m);
-    if (m->result) m->result = std::make_shared<PathGeom>(*m->result);
-  }
-  return s;
-}
-
 /* A copy with a new id, named from base by the database's names; not added. */
 static PathPtr NewPathLike(const PathDatabase &db, const Path &src, const std::string &base) {
   auto p = std::make_shared<Path>(Snapshot(src));
