@@ -15,8 +15,6 @@ namespace {
 const double kDeg = M_PI / 180;
 
 double Dot(const Point3D &a, const Point3D &b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
-Point3D Cross(const Point3D &a, const Point3D &b) { return Point3D(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x); }
-Point3D Unit(const Point3D &v) { double n = v.Norm(); return n > 0 ? v * (1 / n) : v; }
 
 PathLocation Loc(void *p) { return p ? *(PathLocation *)p : PathLocation(); }
 Path *PathOf(void *h) { return h ? SP<Path>(h).get() : nullptr; }

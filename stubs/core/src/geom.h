@@ -23,6 +23,10 @@ struct CurvePoint {
   PathLocation loc;
 };
 
+/* Vector helpers of the geometry and workbench areas; a zero vector stays zero in Unit. */
+inline Point3D Cross(const Point3D &a, const Point3D &b) { return Point3D(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x); }
+inline Point3D Unit(const Point3D &v) { double n = v.Norm(); return n > 0 ? v * (1 / n) : v; }
+
 }  // namespace c5x
 
 /* 4x4 frame: columns are the x, y, z axes and the origin (m[row][col]). */

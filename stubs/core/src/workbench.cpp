@@ -4,6 +4,7 @@
  * geometry of core.h; what needs a real kernel keeps the paths unchanged.
  */
 #include "workbench.h"
+#include "geom.h"
 #include <algorithm>
 
 using namespace c5x;
@@ -31,15 +32,6 @@ template <class T> static bool NullHeld(void *h) {
   if (h && SP<T>(h)) return false;
   SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "null object", 0);
   return true;
-}
-
-static Point3D Unit(const Point3D &v) {
-  double n = v.Norm();
-  return n > 0 ? v * (1 / n) : v;
-}
-
-static Point3D Cross(const Point3D &a, const Point3D &b) {
-  return Point3D(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);
 }
 
 /* A copy with a new id, named from base by the database's names; not added. */
