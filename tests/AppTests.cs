@@ -145,6 +145,12 @@ namespace Peltalix.Tests
         class Sidebar : C5XSidebarUI
         {
             public List<string> calls = new List<string>();
+            public override void Create(WrappedHWND whwnd)
+            {
+                calls.Add("create");
+                base.Create(whwnd);
+            }
+            public override bool IsCreated() => base.IsCreated();
             public override void Resize(int x, int y)
             {
                 calls.Add($"{x}x{y}");
@@ -155,8 +161,16 @@ namespace Peltalix.Tests
         class Proxy : UiProxyBase
         {
             public List<string> calls = new List<string>();
-            public override void Open() => calls.Add("open");
-            public override void SendEvent(string eventName) => calls.Add(eventName);
+            public override void Open()
+            {
+                calls.Add("open");
+                base.Open();
+            }
+            public override void SendEvent(string eventName)
+            {
+                calls.Add(eventName);
+                base.SendEvent(eventName);
+            }
         }
 
         class Callbacks : C5XModelCallbacks
@@ -177,7 +191,7 @@ namespace Peltalix.Tests
             CSharp_Peltalix_C5XSidebarUI_Create(h, WrappedHWND.getCPtr(new WrappedHWND()));
             Assert.True(CSharp_Peltalix_C5XSidebarUI_IsCreated(h));
             CSharp_Peltalix_C5XSidebarUI_Resize(h, 300, 200);
-            Assert.Equal(new[] { "300x200" }, ui.calls);
+            Assert.Equal(new[] { "create", "300x200" }, ui.calls);
             CSharp_Peltalix_C5XSidebarUI_Close(h);
             Assert.False(ui.IsCreated());
             ui.Create(new WrappedHWND());

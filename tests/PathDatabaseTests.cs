@@ -27,6 +27,7 @@ namespace Peltalix.Tests
             Assert.Equal(2, db.AddPath(c, "Pocket"));
             Assert.Equal(new[] { "Contour", "Contour 1", "Pocket" }, Enumerable.Range(0, db.GetNbPaths()).Select(i => db.GetPath(i).name));
             Assert.Equal(b.name, db.GetPath(b.id).name);
+            Assert.Single(new HashSet<Path> { a, db.GetPath(0) });
             Assert.Equal("Contour copy", db.CopyPath(a.id).name);
             // Each copy has modifiers of its own: clearing it leaves the original's final geometry.
             c.InsertModifier(0, new SWIGTYPE_p_std__shared_ptrT_c5x__PathModifier_t(Words(Words(IntPtr.Zero, IntPtr.Zero, IntPtr.Zero), IntPtr.Zero), false));

@@ -69,8 +69,9 @@ public class C5XAppModel : IDisposable {
     } 
     get {
       IntPtr cPtr = CorePINVOKE.C5XAppModel_wb_get(swigCPtr);
-      // A zero pointer gives null; otherwise each read builds a new wrapper, so two reads yield
-      // two distinct managed objects.
+      // A zero pointer gives null; otherwise each read builds a new wrapper around a new shared
+      // pointer of its own, so two reads yield two distinct managed objects, and disposing one
+      // releases only its own reference, never the model's member.
       Workbench ret = (cPtr == IntPtr.Zero) ? null : new Workbench(cPtr, true);
       if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
       return ret;
@@ -97,8 +98,8 @@ public class C5XAppModel : IDisposable {
     } 
     get {
       IntPtr cPtr = CorePINVOKE.C5XAppModel_gv_get(swigCPtr);
-      // Unlike wb and simu, the view wrapper is built with cMemoryOwn false, so disposing it never
-      // frees the native member.
+      // Unlike wb and simu, the view wrapper points at the member itself and is built with
+      // cMemoryOwn false, so disposing it never frees the native member.
       SWIGTYPE_p_std__shared_ptrT_c5x__GraphicView_t ret = (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_std__shared_ptrT_c5x__GraphicView_t(cPtr, false);
       if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
       return ret;

@@ -2,9 +2,9 @@
  * Hosts a native sidebar panel whose lifecycle .NET code can take over by subclassing. The
  * parameterless constructor connects the director for Create, IsCreated, Close and Resize: each
  * overridden method gets a delegate that native code calls, and the delegate forwards to the
- * virtual method. Close and Resize switch to the explicit native variant when overridden, so a
- * base call from an override runs the native default. Create and IsCreated always call the plain
- * native entry, and Exited is not among the connected delegates.
+ * virtual method. Create, IsCreated, Close and Resize switch to the explicit native variant when
+ * overridden, so a base call from an override runs the native default. Exited is not among the
+ * connected delegates.
  */
 namespace Peltalix
 {
@@ -63,13 +63,18 @@ namespace Peltalix
         /// </summary>
         public virtual void Create(WrappedHWND whwnd)
         {
-            CorePINVOKE.C5XSidebarUI_Create(swigCPtr, WrappedHWND.getCPtr(whwnd));
+            if (SwigDerivedClassHasMethod("Create", swigMethodTypes0))
+                CorePINVOKE.C5XSidebarUI_CreateSwigExplicitC5XSidebarUI(swigCPtr, WrappedHWND.getCPtr(whwnd));
+            else
+                CorePINVOKE.C5XSidebarUI_Create(swigCPtr, WrappedHWND.getCPtr(whwnd));
             if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
         }
 
         public virtual bool IsCreated() {
             // The result comes straight from the native call, with no pending-exception check.
-            return CorePINVOKE.C5XSidebarUI_IsCreated(swigCPtr);
+            return SwigDerivedClassHasMethod("IsCreated", swigMethodTypes1)
+                ? CorePINVOKE.C5XSidebarUI_IsCreatedSwigExplicitC5XSidebarUI(swigCPtr)
+                : CorePINVOKE.C5XSidebarUI_IsCreated(swigCPtr);
         }
 
         public virtual void Close()

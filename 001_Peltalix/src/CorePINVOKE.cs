@@ -292,11 +292,17 @@ class CorePINVOKE {
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_C5XSidebarUI_Create")]
   public static extern void C5XSidebarUI_Create(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
 
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_C5XSidebarUI_CreateSwigExplicitC5XSidebarUI")]
+  public static extern void C5XSidebarUI_CreateSwigExplicitC5XSidebarUI(global::System.Runtime.InteropServices.HandleRef jarg1, global::System.Runtime.InteropServices.HandleRef jarg2);
+
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_C5XSidebarUI_Exited")]
   public static extern void C5XSidebarUI_Exited(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_C5XSidebarUI_IsCreated")]
   public static extern bool C5XSidebarUI_IsCreated(global::System.Runtime.InteropServices.HandleRef jarg1);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_C5XSidebarUI_IsCreatedSwigExplicitC5XSidebarUI")]
+  public static extern bool C5XSidebarUI_IsCreatedSwigExplicitC5XSidebarUI(global::System.Runtime.InteropServices.HandleRef jarg1);
 
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_C5XSidebarUI_Resize")]
   public static extern void C5XSidebarUI_Resize(global::System.Runtime.InteropServices.HandleRef jarg1, int jarg2, int jarg3);
@@ -2437,11 +2443,20 @@ class CorePINVOKE {
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_UiProxyBase_Close")]
   public static extern void UiProxyBase_Close(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_UiProxyBase_CloseSwigExplicitUiProxyBase")]
+  public static extern void UiProxyBase_CloseSwigExplicitUiProxyBase(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_UiProxyBase_Open")]
   public static extern void UiProxyBase_Open(global::System.Runtime.InteropServices.HandleRef jarg1);
 
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_UiProxyBase_OpenSwigExplicitUiProxyBase")]
+  public static extern void UiProxyBase_OpenSwigExplicitUiProxyBase(global::System.Runtime.InteropServices.HandleRef jarg1);
+
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_UiProxyBase_SendEvent")]
   public static extern void UiProxyBase_SendEvent(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
+
+  [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_UiProxyBase_SendEventSwigExplicitUiProxyBase")]
+  public static extern void UiProxyBase_SendEventSwigExplicitUiProxyBase(global::System.Runtime.InteropServices.HandleRef jarg1, string jarg2);
 
   [global::System.Runtime.InteropServices.DllImport("Core", EntryPoint="CSharp_Peltalix_UiProxyBase_SendExitedEvent")]
   public static extern void UiProxyBase_SendExitedEvent(global::System.Runtime.InteropServices.HandleRef jarg1);

@@ -57,6 +57,12 @@ namespace Peltalix {
     return path.id.ToString() == this.id.ToString();
   }
   /// <summary>
+  /// Hashes the same id string that Equals compares, so equal paths land in the same bucket.
+  /// </summary>
+  public override int GetHashCode() {
+    return this.id.ToString().GetHashCode();
+  }
+  /// <summary>
   /// Plain managed flag held only on this wrapper; nothing shown sends it to the native path, and a
   /// new wrapper around the same native path starts with it false.
   /// </summary>

@@ -78,8 +78,8 @@ public class PathPointIterator : IDisposable {
 
   public Path CurrentPath() {
     IntPtr cPtr = CorePINVOKE.PathPointIterator_CurrentPath(swigCPtr);
-    // Unlike the other getters, the path is wrapped as owned, so disposing it frees the native
-    // path.
+    // Unlike the other getters, the path is wrapped as owned: the wrapper holds a shared pointer
+    // of its own, so disposing it releases only that reference, not the iterated path.
     Path ret = (cPtr == IntPtr.Zero) ? null : new Path(cPtr, true);
     return ret;
   }

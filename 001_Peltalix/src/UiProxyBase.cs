@@ -39,15 +39,15 @@ public class UiProxyBase : IDisposable {
   }
 
   public virtual void Open() {
-    CorePINVOKE.UiProxyBase_Open(swigCPtr);
+    if (SwigDerivedClassHasMethod("Open", swigMethodTypes0)) CorePINVOKE.UiProxyBase_OpenSwigExplicitUiProxyBase(swigCPtr); else CorePINVOKE.UiProxyBase_Open(swigCPtr);
   }
 
   public virtual void Close() {
-    CorePINVOKE.UiProxyBase_Close(swigCPtr);
+    if (SwigDerivedClassHasMethod("Close", swigMethodTypes1)) CorePINVOKE.UiProxyBase_CloseSwigExplicitUiProxyBase(swigCPtr); else CorePINVOKE.UiProxyBase_Close(swigCPtr);
   }
 
   public virtual void SendEvent(string eventName) {
-    CorePINVOKE.UiProxyBase_SendEvent(swigCPtr, eventName);
+    if (SwigDerivedClassHasMethod("SendEvent", swigMethodTypes2)) CorePINVOKE.UiProxyBase_SendEventSwigExplicitUiProxyBase(swigCPtr, eventName); else CorePINVOKE.UiProxyBase_SendEvent(swigCPtr, eventName);
     if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -207,13 +207,19 @@ SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_CloseSwigExplicitC5XSidebarUI(void 
   ((C5XSidebarUI *)jarg1)->created = false;
 }
 
+SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_CreateSwigExplicitC5XSidebarUI(void *jarg1, void *jarg2) {
+  SWIG_NULLCHECK(jarg2, );
+  C5XSidebarUI *ui = (C5XSidebarUI *)jarg1;
+  ui->hwnd = ((WrappedHWND *)jarg2)->hwnd;
+  ui->created = true;
+  ui->exited = false;
+}
+
 SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_Create(void *jarg1, void *jarg2) {
   SWIG_NULLCHECK(jarg2, );
   C5XSidebarUI *ui = (C5XSidebarUI *)jarg1;
   if (ui->create) return ui->create(jarg2);
-  ui->hwnd = ((WrappedHWND *)jarg2)->hwnd;
-  ui->created = true;
-  ui->exited = false;
+  CSharp_Peltalix_C5XSidebarUI_CreateSwigExplicitC5XSidebarUI(jarg1, jarg2);
 }
 
 SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_Exited(void *jarg1) {
@@ -225,6 +231,10 @@ SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_Exited(void *jarg1) {
 SWIGEXPORT unsigned int CSharp_Peltalix_C5XSidebarUI_IsCreated(void *jarg1) {
   C5XSidebarUI *ui = (C5XSidebarUI *)jarg1;
   return ui->isCreated ? ui->isCreated() : ui->created;
+}
+
+SWIGEXPORT unsigned int CSharp_Peltalix_C5XSidebarUI_IsCreatedSwigExplicitC5XSidebarUI(void *jarg1) {
+  return ((C5XSidebarUI *)jarg1)->created;
 }
 
 SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_Resize(void *jarg1, int jarg2, int jarg3) {
@@ -582,9 +592,19 @@ SWIGEXPORT void CSharp_Peltalix_UiProxyBase_Close(void *jarg1) {
   else u->opened = false;
 }
 
+SWIGEXPORT void CSharp_Peltalix_UiProxyBase_CloseSwigExplicitUiProxyBase(void *jarg1) {
+  ((UiProxyBase *)jarg1)->opened = false;
+}
+
 SWIGEXPORT void CSharp_Peltalix_UiProxyBase_Open(void *jarg1) {
   UiProxyBase *u = (UiProxyBase *)jarg1;
   if (u->open) return u->open();
+  u->opened = true;
+  u->exited = false;
+}
+
+SWIGEXPORT void CSharp_Peltalix_UiProxyBase_OpenSwigExplicitUiProxyBase(void *jarg1) {
+  UiProxyBase *u = (UiProxyBase *)jarg1;
   u->opened = true;
   u->exited = false;
 }
@@ -594,6 +614,11 @@ SWIGEXPORT void CSharp_Peltalix_UiProxyBase_SendEvent(void *jarg1, char *jarg2) 
   UiProxyBase *u = (UiProxyBase *)jarg1;
   if (u->sendEvent) u->sendEvent(jarg2);
   else u->events.push_back(jarg2);
+}
+
+SWIGEXPORT void CSharp_Peltalix_UiProxyBase_SendEventSwigExplicitUiProxyBase(void *jarg1, char *jarg2) {
+  SWIG_NULLCHECK(jarg2, );
+  ((UiProxyBase *)jarg1)->events.push_back(jarg2);
 }
 
 SWIGEXPORT void CSharp_Peltalix_UiProxyBase_SendExitedEvent(void *jarg1) {
