@@ -12,8 +12,8 @@ namespace DralaDex.Controls
     public partial class NotificationControl : UserControl
     {
         /// <summary>
-        /// Only one notification is tracked; a new one replaces it without unsubscribing from the
-        /// previous one's dismiss event.
+        /// Only one notification is tracked; a new one replaces it and the previous one's dismiss
+        /// event is no longer followed.
         /// </summary>
         private Classes.NotificationSystem.Notification _currentNotification;
 
@@ -26,6 +26,8 @@ namespace DralaDex.Controls
 
         private void NotificationSystem_NotificationReceived(Classes.NotificationSystem.Notification notif)
         {
+            if (_currentNotification != null)
+                _currentNotification.NotificationDismissed -= notif_NotificationDismissed;
             _currentNotification = notif;
             notif.NotificationDismissed += notif_NotificationDismissed;
 
@@ -97,12 +99,14 @@ namespace DralaDex.Controls
         }
 
         /// <summary>
-        /// Throws if no notification is current, e.g. the dismiss button clicked twice. Only a
+        /// Does nothing if no notification is current, e.g. the dismiss button clicked twice. Only a
         /// click by the user sets Dismissed; a dismissal raised by the notification itself just
         /// hides the bar.
         /// </summary>
         private void RealDismiss(bool setDismissed = false)
         {
+            if (_currentNotification == null)
+                return;
             _currentNotification.NotificationDismissed -= notif_NotificationDismissed;
             if (setDismissed)
                 _currentNotification.Dismissed = true;

@@ -22,7 +22,8 @@ namespace DralaDex.Controls
         public static readonly DependencyProperty BackgroundBrushProperty = DependencyProperty.Register("BackgroundBrush", typeof(Brush), typeof(PeltalixPanel));
         public static readonly DependencyProperty TitleProperty = DependencyProperty.Register("Title", typeof(string), typeof(PeltalixPanel));
         public static readonly DependencyProperty IsWrappableProperty = DependencyProperty.Register("IsWrappable", typeof(bool), typeof(PeltalixPanel));
-        public static readonly DependencyProperty LinkActionProperty = DependencyProperty.Register("LinkAction", typeof(ICommand), typeof(PeltalixPanel));
+        public static readonly DependencyProperty LinkActionProperty = DependencyProperty.Register("LinkAction", typeof(ICommand), typeof(PeltalixPanel),
+            new PropertyMetadata((d, e) => ((PeltalixPanel)d).LinkVisible = (e.NewValue != null) ? Visibility.Visible : Visibility.Collapsed));
         public static readonly DependencyProperty LinkNameProperty = DependencyProperty.Register("LinkName", typeof(string), typeof(PeltalixPanel));
         public static readonly DependencyProperty LinkVisibleProperty = DependencyProperty.Register("LinkVisible", typeof(Visibility), typeof(PeltalixPanel));
 
@@ -56,9 +57,8 @@ namespace DralaDex.Controls
             get { return (ICommand)GetValue(LinkActionProperty); }
             set { 
                 SetValue(LinkActionProperty, value);
-                // The link is shown only while a command is set; assigning through the dependency
-                // property directly (as a binding does) skips this and leaves LinkVisible
-                // unchanged.
+                // The link is shown only while a command is set; a binding that assigns the
+                // dependency property directly gets the same from its change callback.
                 LinkVisible = (value != null) ? Visibility.Visible : Visibility.Collapsed;
             }
         }
@@ -164,9 +164,9 @@ namespace DralaDex.Controls
                 };
 
 
-                // Subscribed on every Loaded, and Loaded can fire again when the panel is re-added
-                // to the tree, adding one more handler per time, so a single click can toggle more
-                // than once.
+                // Loaded can fire again when the panel is re-added to the tree, so the handler is
+                // removed before it is added, and a click toggles once.
+                g.MouseLeftButtonDown -= new MouseButtonEventHandler(WrappableGrid_MouseLeftButtonDown);
                 g.MouseLeftButtonDown += new MouseButtonEventHandler(WrappableGrid_MouseLeftButtonDown);
 
                 if (IsWrapped)

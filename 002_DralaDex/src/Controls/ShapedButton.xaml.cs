@@ -50,8 +50,8 @@ namespace DralaDex.Controls
 
         void ShapedButton_MouseLeftButtonDown(object sender, System.Windows.Input.MouseButtonEventArgs e)
         {
-            // The command runs on press, not on release, and CanExecute is never checked.
-            if (Command != null)
+            // The command runs on press, not on release, and only when it can execute.
+            if (Command != null && Command.CanExecute(null))
                 Command.Execute(null);
 
             _toPressed.Begin(this);
@@ -70,8 +70,8 @@ namespace DralaDex.Controls
         private string _templateColor;
 
         /// <summary>
-        /// Setting this more than once makes CreateAnimations register "n1" again, and RegisterName
-        /// throws when a name is already registered.
+        /// Setting this again, e.g. at runtime, replaces the brushes, their named stops and the
+        /// icon's fill.
         /// </summary>
         public string TemplateColor
         {
@@ -98,6 +98,7 @@ namespace DralaDex.Controls
             _pressedBackgroundBrush = gg.PressedBackgroundBrush as LinearGradientBrush;
 
             CreateAnimations();
+            IconPath.Fill = _backgroundBrush;
         }
 
         Storyboard _toBackground;
@@ -107,7 +108,13 @@ namespace DralaDex.Controls
         private void CreateAnimations()
         {
             // Only the resting brush's stops are named, and that brush is the fill set on load, so
-            // every storyboard recolours those same two stops instead of swapping brushes.
+            // every storyboard recolours those same two stops instead of swapping brushes. The stops
+            // of a previous colour give their names up first.
+            if (this.FindName("n1") != null)
+            {
+                this.UnregisterName("n1");
+                this.UnregisterName("n2");
+            }
             this.RegisterName("n1", _backgroundBrush.GradientStops[0]);
             this.RegisterName("n2", _backgroundBrush.GradientStops[1]);
 
@@ -151,8 +158,7 @@ namespace DralaDex.Controls
 
         void ShapedButton_Loaded(object sender, RoutedEventArgs e)
         {
-            // Defaults to "Gray" when no colour was set in markup; the fill is assigned only here,
-            // so a colour set after load never reaches IconPath.
+            // Defaults to "Gray" when no colour was set in markup.
             if(_templateColor == null)
                 TemplateColor = "Gray";
             IconPath.Fill = _backgroundBrush;

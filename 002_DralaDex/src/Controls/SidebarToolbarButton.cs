@@ -33,9 +33,8 @@ namespace DralaDex.Controls
             }
             set
             {
-                // Split on commas without trimming, so "a, b" yields " b", which IsAttachedTo("b")
-                // does not match.
-                _attachedTo = value.Split(',');
+                // Split on commas and trimmed, so "a, b" yields "a" and "b".
+                _attachedTo = value.Split(',').Select(s => s.Trim()).ToArray();
             }
         }
 

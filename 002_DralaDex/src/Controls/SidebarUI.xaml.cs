@@ -164,6 +164,8 @@ namespace DralaDex.Controls
         /// </summary>
         private void SidebarUI_Loaded(object sender, RoutedEventArgs e)
         {
+            // The menu is built once; a later Loaded (the control re-added to the tree) keeps it.
+            Loaded -= SidebarUI_Loaded;
             ReadButtonsAssociations();
             
             LoadButtons();
@@ -304,8 +306,7 @@ namespace DralaDex.Controls
         }
 
         /// <summary>
-        /// A missing file triggers default creation; an existing but unreadable or malformed file
-        /// throws, unlike the save path.
+        /// A missing, unreadable or malformed file triggers default creation.
         /// </summary>
         private void ReadButtonsAssociations()
         {
@@ -316,11 +317,18 @@ namespace DralaDex.Controls
                 return;
             }
 
-            using (var fs = new FileStream(ButtonAssocFile, FileMode.Open, FileAccess.Read))
+            try
             {
-                var xs = new XmlSerializer(typeof(List<ButtonsToContext>));
+                using (var fs = new FileStream(ButtonAssocFile, FileMode.Open, FileAccess.Read))
+                {
+                    var xs = new XmlSerializer(typeof(List<ButtonsToContext>));
 
-                _buttonAssociations = (List<ButtonsToContext>)xs.Deserialize(fs);
+                    _buttonAssociations = (List<ButtonsToContext>)xs.Deserialize(fs);
+                }
+            }
+            catch
+            {
+                CreateDefaultButtonsAssoc();
             }
         }
 
@@ -369,13 +377,15 @@ namespace DralaDex.Controls
                                      EasingFunction = sne
                                  };
 
-                // Animations hold Width and Height, so later local values set in the non-animated
-                // branch stay hidden while these animations keep their hold.
+                // Animations hold Width and Height; the non-animated branch removes them first so
+                // that its local values show.
                 ContentPresenterGrid.BeginAnimation(WidthProperty, wannim);
                 ContentPresenterGrid.BeginAnimation(HeightProperty, hannim);
             }
             else
             {
+                ContentPresenterGrid.BeginAnimation(WidthProperty, null);
+                ContentPresenterGrid.BeginAnimation(HeightProperty, null);
                 ContentPresenterGrid.Width = newWidth;
                 ContentPresenterGrid.Height = newHeight;
             }

@@ -249,9 +249,10 @@ namespace DralaDex.ViewModels
             _callbacks.CurrentPathChanged +=
                 delegate
                 {
-                    // The view model is null until Create runs, so this event firing earlier would
-                    // throw NullReferenceException.
-                    _viewModel.OnPropertyChanged("CurrentPathName");
+                    // The view model is null until Create runs; an earlier change has no view to
+                    // refresh.
+                    if (_viewModel != null)
+                        _viewModel.OnPropertyChanged("CurrentPathName");
                 };
         }
         #endregion

@@ -108,6 +108,7 @@ namespace DralaDex.ViewModels
             OnPropertyChanged("ExtMode");
             OnPropertyChanged("TangMode");
             OnPropertyChanged("CurrentModeType");
+            OnPropertyChanged("EnableInteriorEdge");
         }
 
         public void RefreshRedoUndo()
