@@ -197,14 +197,14 @@ SWIGEXPORT void CSharp_Peltalix_C5XModelCallbacks_director_connect(void *jarg1, 
   c->onModification = (void (*)(void *))jarg3;
 }
 
+SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_CloseSwigExplicitC5XSidebarUI(void *jarg1) {
+  ((C5XSidebarUI *)jarg1)->created = false;
+}
+
 SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_Close(void *jarg1) {
   C5XSidebarUI *ui = (C5XSidebarUI *)jarg1;
   if (ui->close) ui->close();
-  else ui->created = false;
-}
-
-SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_CloseSwigExplicitC5XSidebarUI(void *jarg1) {
-  ((C5XSidebarUI *)jarg1)->created = false;
+  else CSharp_Peltalix_C5XSidebarUI_CloseSwigExplicitC5XSidebarUI(jarg1);
 }
 
 SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_CreateSwigExplicitC5XSidebarUI(void *jarg1, void *jarg2) {
@@ -228,26 +228,25 @@ SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_Exited(void *jarg1) {
   ui->exited = true;
 }
 
-SWIGEXPORT unsigned int CSharp_Peltalix_C5XSidebarUI_IsCreated(void *jarg1) {
-  C5XSidebarUI *ui = (C5XSidebarUI *)jarg1;
-  return ui->isCreated ? ui->isCreated() : ui->created;
-}
-
 SWIGEXPORT unsigned int CSharp_Peltalix_C5XSidebarUI_IsCreatedSwigExplicitC5XSidebarUI(void *jarg1) {
   return ((C5XSidebarUI *)jarg1)->created;
 }
 
-SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_Resize(void *jarg1, int jarg2, int jarg3) {
+SWIGEXPORT unsigned int CSharp_Peltalix_C5XSidebarUI_IsCreated(void *jarg1) {
   C5XSidebarUI *ui = (C5XSidebarUI *)jarg1;
-  if (ui->resize) return ui->resize(jarg2, jarg3);
-  ui->width = jarg2;
-  ui->height = jarg3;
+  return ui->isCreated ? ui->isCreated() : CSharp_Peltalix_C5XSidebarUI_IsCreatedSwigExplicitC5XSidebarUI(jarg1);
 }
 
 SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_ResizeSwigExplicitC5XSidebarUI(void *jarg1, int jarg2, int jarg3) {
   C5XSidebarUI *ui = (C5XSidebarUI *)jarg1;
   ui->width = jarg2;
   ui->height = jarg3;
+}
+
+SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_Resize(void *jarg1, int jarg2, int jarg3) {
+  C5XSidebarUI *ui = (C5XSidebarUI *)jarg1;
+  if (ui->resize) return ui->resize(jarg2, jarg3);
+  CSharp_Peltalix_C5XSidebarUI_ResizeSwigExplicitC5XSidebarUI(jarg1, jarg2, jarg3);
 }
 
 SWIGEXPORT void CSharp_Peltalix_C5XSidebarUI_director_connect(void *jarg1, void *jarg2, void *jarg3, void *jarg4, void *jarg5) {
@@ -586,21 +585,14 @@ SWIGEXPORT void CSharp_Peltalix_Simulation_timeSleep1_set(void *jarg1, int jarg2
   SP<Simulation>(jarg1)->timeSleep1 = jarg2;
 }
 
-SWIGEXPORT void CSharp_Peltalix_UiProxyBase_Close(void *jarg1) {
-  UiProxyBase *u = (UiProxyBase *)jarg1;
-  if (u->close) u->close();
-  else u->opened = false;
-}
-
 SWIGEXPORT void CSharp_Peltalix_UiProxyBase_CloseSwigExplicitUiProxyBase(void *jarg1) {
   ((UiProxyBase *)jarg1)->opened = false;
 }
 
-SWIGEXPORT void CSharp_Peltalix_UiProxyBase_Open(void *jarg1) {
+SWIGEXPORT void CSharp_Peltalix_UiProxyBase_Close(void *jarg1) {
   UiProxyBase *u = (UiProxyBase *)jarg1;
-  if (u->open) return u->open();
-  u->opened = true;
-  u->exited = false;
+  if (u->close) u->close();
+  else CSharp_Peltalix_UiProxyBase_CloseSwigExplicitUiProxyBase(jarg1);
 }
 
 SWIGEXPORT void CSharp_Peltalix_UiProxyBase_OpenSwigExplicitUiProxyBase(void *jarg1) {
@@ -609,16 +601,22 @@ SWIGEXPORT void CSharp_Peltalix_UiProxyBase_OpenSwigExplicitUiProxyBase(void *ja
   u->exited = false;
 }
 
-SWIGEXPORT void CSharp_Peltalix_UiProxyBase_SendEvent(void *jarg1, char *jarg2) {
-  SWIG_NULLCHECK(jarg2, );
+SWIGEXPORT void CSharp_Peltalix_UiProxyBase_Open(void *jarg1) {
   UiProxyBase *u = (UiProxyBase *)jarg1;
-  if (u->sendEvent) u->sendEvent(jarg2);
-  else u->events.push_back(jarg2);
+  if (u->open) return u->open();
+  CSharp_Peltalix_UiProxyBase_OpenSwigExplicitUiProxyBase(jarg1);
 }
 
 SWIGEXPORT void CSharp_Peltalix_UiProxyBase_SendEventSwigExplicitUiProxyBase(void *jarg1, char *jarg2) {
   SWIG_NULLCHECK(jarg2, );
   ((UiProxyBase *)jarg1)->events.push_back(jarg2);
+}
+
+SWIGEXPORT void CSharp_Peltalix_UiProxyBase_SendEvent(void *jarg1, char *jarg2) {
+  SWIG_NULLCHECK(jarg2, );
+  UiProxyBase *u = (UiProxyBase *)jarg1;
+  if (u->sendEvent) u->sendEvent(jarg2);
+  else CSharp_Peltalix_UiProxyBase_SendEventSwigExplicitUiProxyBase(jarg1, jarg2);
 }
 
 SWIGEXPORT void CSharp_Peltalix_UiProxyBase_SendExitedEvent(void *jarg1) {
