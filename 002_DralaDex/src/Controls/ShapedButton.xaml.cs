@@ -107,7 +107,7 @@ namespace DralaDex.Controls
 
         private void CreateAnimations()
         {
-            // Only the resting brush's stops are named, and that brush is the fill set on load, so
+            // Only the resting brush's stops are named, and that brush is the icon's fill, so
             // every storyboard recolours those same two stops instead of swapping brushes. The stops
             // of a previous colour give their names up first.
             if (this.FindName("n1") != null)
@@ -161,7 +161,6 @@ namespace DralaDex.Controls
             // Defaults to "Gray" when no colour was set in markup.
             if(_templateColor == null)
                 TemplateColor = "Gray";
-            IconPath.Fill = _backgroundBrush;
         }
     }
 }
