@@ -79,11 +79,11 @@ namespace DralaDex.Controls
         /// </summary>
         public void UpdateFromBundle(string key)
         {
-            UpdateInfoBundle LookForBundle = States.ToList().Find(b => b.Key == key);
-            ToolIcon = LookForBundle.Icon;
-            ToolName = LookForBundle.Title;
-            ToolDescription = LookForBundle.Description;
-            MainHue = LookForBundle.Hue;
+            UpdateInfoBundle bundle = States.ToList().Find(b => b.Key == key);
+            ToolIcon = bundle.Icon;
+            ToolName = bundle.Title;
+            ToolDescription = bundle.Description;
+            MainHue = bundle.Hue;
         }
 
         public CurrentToolPanel()

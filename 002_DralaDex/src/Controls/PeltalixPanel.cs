@@ -98,47 +98,47 @@ namespace DralaDex.Controls
         }
 
         /// <summary>
-        /// True while the body is folded; ToggelState flips it after choosing which animation to
+        /// True while the body is folded; ToggleState flips it after choosing which animation to
         /// run.
         /// </summary>
         private bool _wrapped = false;
         /// <summary>
         /// The arrow rotation is set instantly while the height animates over 200 ms.
         /// </summary>
-        private void ToggelState()
+        private void ToggleState()
         {
-            Grid g = (Grid)this.GetTemplateChild("contentPresenter");
-            RegularPolygon p = (RegularPolygon)this.GetTemplateChild("regularPolygon");
+            Grid contentGrid = (Grid)this.GetTemplateChild("contentPresenter");
+            RegularPolygon arrow = (RegularPolygon)this.GetTemplateChild("regularPolygon");
 
             if (_wrapped)
             {
-                p.RenderTransform = new RotateTransform(180);
-                g.BeginAnimation(Grid.HeightProperty, _unwrapStoryboard);
+                arrow.RenderTransform = new RotateTransform(180);
+                contentGrid.BeginAnimation(Grid.HeightProperty, _unwrapAnimation);
             }
             else
             {
-                p.RenderTransform = new RotateTransform(90);
-                g.BeginAnimation(Grid.HeightProperty, _wrapStoryboard);
+                arrow.RenderTransform = new RotateTransform(90);
+                contentGrid.BeginAnimation(Grid.HeightProperty, _wrapAnimation);
             }
 
             _wrapped = !_wrapped;
         }
 
-        private DoubleAnimation _wrapStoryboard;
-        private DoubleAnimation _unwrapStoryboard;
+        private DoubleAnimation _wrapAnimation;
+        private DoubleAnimation _unwrapAnimation;
 
         private void ApplyWrapping()
         {
             // Cast with "as" but used without a null check, so a template lacking either grid
             // throws here.
-            Grid g = this.GetTemplateChild("WrappableGrid") as Grid;
-            Grid h = this.GetTemplateChild("UnwrappableGrid") as Grid;
+            Grid wrappableGrid = this.GetTemplateChild("WrappableGrid") as Grid;
+            Grid unwrappableGrid = this.GetTemplateChild("UnwrappableGrid") as Grid;
             Grid content = (Grid)this.GetTemplateChild("contentPresenter");
 
             if (IsWrappable)
             {
-                g.Visibility = Visibility.Visible;
-                h.Visibility = Visibility.Collapsed;
+                wrappableGrid.Visibility = Visibility.Visible;
+                unwrappableGrid.Visibility = Visibility.Collapsed;
 
                 // Content must be a FrameworkElement, or the cast throws. It is measured with
                 // unlimited space so its natural height becomes the unfolded target.
@@ -155,36 +155,36 @@ namespace DralaDex.Controls
 
                 // The unfolded height is captured once at load; content that grows later is cut
                 // off after the panel is folded and opened again.
-                _unwrapStoryboard = new DoubleAnimation(fec.DesiredSize.Height, d) {
+                _unwrapAnimation = new DoubleAnimation(fec.DesiredSize.Height, d) {
                     EasingFunction = se
                 };
 
-                _wrapStoryboard = new DoubleAnimation(0, d) {
+                _wrapAnimation = new DoubleAnimation(0, d) {
                     EasingFunction = se
                 };
 
 
                 // Loaded can fire again when the panel is re-added to the tree, so the handler is
                 // removed before it is added, and a click toggles once.
-                g.MouseLeftButtonDown -= new MouseButtonEventHandler(WrappableGrid_MouseLeftButtonDown);
-                g.MouseLeftButtonDown += new MouseButtonEventHandler(WrappableGrid_MouseLeftButtonDown);
+                wrappableGrid.MouseLeftButtonDown -= new MouseButtonEventHandler(WrappableGrid_MouseLeftButtonDown);
+                wrappableGrid.MouseLeftButtonDown += new MouseButtonEventHandler(WrappableGrid_MouseLeftButtonDown);
 
                 if (IsWrapped)
                 {
-                    ToggelState();
+                    ToggleState();
                 }
 
             }
             else
             {
-                g.Visibility = Visibility.Collapsed;
-                h.Visibility = Visibility.Visible;
+                wrappableGrid.Visibility = Visibility.Collapsed;
+                unwrappableGrid.Visibility = Visibility.Visible;
             }
         }
 
         private void WrappableGrid_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            ToggelState();
+            ToggleState();
         }
 
         private void PeltalixPanel_Loaded(object sender, RoutedEventArgs e)

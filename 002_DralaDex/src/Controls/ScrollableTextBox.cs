@@ -89,9 +89,7 @@ namespace DralaDex.Controls
         {
             double currentValue;
 
-            var ok = double.TryParse(Text, NumberStyles.Any, CultureInfo.InvariantCulture.NumberFormat, out currentValue);
-
-            if (!ok)
+            if (!double.TryParse(Text, NumberStyles.Any, CultureInfo.InvariantCulture.NumberFormat, out currentValue))
             {
                 return;
             }

@@ -148,7 +148,7 @@ namespace DralaDex.Controls
             }
         }
         
-        private readonly List<SidebarLatteralButton> _sidebarSuperButtons = new List<SidebarLatteralButton>();
+        private readonly List<SidebarLatteralButton> _sidebarButtons = new List<SidebarLatteralButton>();
         
         public struct ButtonsToContext
         {
@@ -202,8 +202,8 @@ namespace DralaDex.Controls
                     continue;
                 }
                 //sinon ajouter un bouton latéral
-                var tempButton = new SidebarLatteralButton(element);
-                _sidebarSuperButtons.Add(tempButton);
+                var lateralButton = new SidebarLatteralButton(element);
+                _sidebarButtons.Add(lateralButton);
 
                 // Measuring with unbounded size fills DesiredSize, which ShowItem uses as the
                 // target size of the content area.
@@ -213,12 +213,12 @@ namespace DralaDex.Controls
                 if ((Default == null && first) || Default == element.UID)
                 {
                     first = false;
-                    tempButton.SetFocused();
+                    lateralButton.SetFocused();
                     ShowItem(element, false);
                 }
-                tempButton.ChangeTo += ShowItemContent;
+                lateralButton.ChangeTo += ShowItemContent;
 
-                SidebarButton.Children.Add(tempButton);
+                SidebarButton.Children.Add(lateralButton);
             }
         }
         
@@ -239,9 +239,9 @@ namespace DralaDex.Controls
 
             ButtonsWrapBorder.Visibility = Visibility.Visible;
             
-            foreach (var button in _buttonAssociations.First(tbtc => tbtc.Context == contextUid).Buttons)
+            foreach (var buttonUid in _buttonAssociations.First(btc => btc.Context == contextUid).Buttons)
             {
-                var btn = ToolbarButtons.FirstOrDefault(b => b.IsAttachedTo(contextUid) && b.UID == button);
+                var btn = ToolbarButtons.FirstOrDefault(b => b.IsAttachedTo(contextUid) && b.UID == buttonUid);
 
                 if (btn==null)
                 {
@@ -339,7 +339,7 @@ namespace DralaDex.Controls
         private void ShowItemContent(SidebarLatteralButton slb, SidebarItem linked)
         {
             VisualStateManager.GoToState(this, "SidebarOff", true);
-            foreach (var b in _sidebarSuperButtons)
+            foreach (var b in _sidebarButtons)
             {
                 b.SetUnfocused();
             }
@@ -363,24 +363,24 @@ namespace DralaDex.Controls
             if (animate)
             {
                 //animation du changement de taille
-                var dur = new Duration(new TimeSpan(0, 0, 0, 0, 300));
+                var duration = new Duration(new TimeSpan(0, 0, 0, 0, 300));
 
-                var sne = new SineEase { EasingMode = EasingMode.EaseIn };
+                var ease = new SineEase { EasingMode = EasingMode.EaseIn };
 
-                var wannim = new DoubleAnimation(newWidth, dur)
+                var widthAnimation = new DoubleAnimation(newWidth, duration)
                                  {
-                                     EasingFunction = sne
+                                     EasingFunction = ease
                                  };
 
-                var hannim = new DoubleAnimation(newHeight, dur)
+                var heightAnimation = new DoubleAnimation(newHeight, duration)
                                  {
-                                     EasingFunction = sne
+                                     EasingFunction = ease
                                  };
 
                 // Animations hold Width and Height; the non-animated branch removes them first so
                 // that its local values show.
-                ContentPresenterGrid.BeginAnimation(WidthProperty, wannim);
-                ContentPresenterGrid.BeginAnimation(HeightProperty, hannim);
+                ContentPresenterGrid.BeginAnimation(WidthProperty, widthAnimation);
+                ContentPresenterGrid.BeginAnimation(HeightProperty, heightAnimation);
             }
             else
             {
@@ -410,9 +410,9 @@ namespace DralaDex.Controls
         /// <summary>
         /// Looks up by UID, not by display name; no match does nothing.
         /// </summary>
-        public void ShowItem(string itemName, bool animate = true)
+        public void ShowItem(string uid, bool animate = true)
         {
-            var itemToShow = Items.FirstOrDefault(i => i.UID == itemName);
+            var itemToShow = Items.FirstOrDefault(i => i.UID == uid);
             if (itemToShow != null)
             {
                 ShowItem(itemToShow, animate);

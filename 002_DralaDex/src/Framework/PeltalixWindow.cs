@@ -80,11 +80,11 @@ namespace DralaDex.Framework
         {
             try
             {
-                XmlSerializer x1 = new XmlSerializer(typeof(List<PeltalixWindowSettings>));
+                XmlSerializer serializer = new XmlSerializer(typeof(List<PeltalixWindowSettings>));
                 if (File.Exists(WindowSettingsFile))
                 {
                     using (FileStream fs = new FileStream(WindowSettingsFile, FileMode.Open))
-                        PeltalixWindowsSettings = x1.Deserialize(fs) as List<PeltalixWindowSettings>;
+                        PeltalixWindowsSettings = serializer.Deserialize(fs) as List<PeltalixWindowSettings>;
                 }
                 else
                 {
@@ -106,9 +106,9 @@ namespace DralaDex.Framework
         {
             try
             {
-                XmlSerializer x1 = new XmlSerializer(typeof(List<PeltalixWindowSettings>));
+                XmlSerializer serializer = new XmlSerializer(typeof(List<PeltalixWindowSettings>));
                 using (FileStream fs = new FileStream(WindowSettingsFile, FileMode.Create))
-                    x1.Serialize(fs, PeltalixWindowsSettings);
+                    serializer.Serialize(fs, PeltalixWindowsSettings);
             }
             catch (Exception)
             {
@@ -205,7 +205,7 @@ namespace DralaDex.Framework
             TitleBarButtons();
             if (InverseTheme)
             {
-                SetThemeToDrakGray();
+                SetThemeToDarkGray();
             }
 
             if (CollapseMargins)
@@ -218,14 +218,14 @@ namespace DralaDex.Framework
 
         private void DoCollapseMargins()
         {
-            ((this.GetTemplateChild("MldpWinContentPresenter") as ContentPresenter)).Margin = new Thickness(0);
+            (this.GetTemplateChild("MldpWinContentPresenter") as ContentPresenter).Margin = new Thickness(0);
         }
 
         /// <summary>
         /// Unlike TitleBarButtons, these lookups are not null-checked, so an inverse-themed window
         /// needs every named part in its template.
         /// </summary>
-        private void SetThemeToDrakGray()
+        private void SetThemeToDarkGray()
         {
             var darkgray = new SolidColorBrush(new Color { A= 255, R = 51, G = 51, B = 51 });
             var lightgray = new SolidColorBrush(new Color { A=255, R = 243, G = 243, B = 243 });

@@ -206,8 +206,8 @@ namespace DralaDex.ViewModels
             {
                 // Converts pixels to device-independent units: at 144 DPI, 300 px becomes 200
                 // units. Both axes use DpiX.
-                _view.Width = (double)x / ((float)graphics.DpiX / 96.0f);
-                _view.Height = (double)y / ((float)graphics.DpiX / 96.0f);
+                _view.Width = (double)x / (graphics.DpiX / 96.0f);
+                _view.Height = (double)y / (graphics.DpiX / 96.0f);
             }
         }
 

@@ -36,7 +36,7 @@ namespace DralaDex.ViewModels
             // The WPF key is converted back to a Win32 virtual-key code, and the native side
             // receives it as "keyevent_" followed by the code.
             int keycode = KeyInterop.VirtualKeyFromKey(e.Key);
-            SendUiEvent("keyevent_" + (keycode));
+            SendUiEvent("keyevent_" + keycode);
         }
 
         public override void EventReceived(string target, string name)

@@ -60,7 +60,7 @@ namespace DralaDex.ViewModels
             CutLoopCommand = new DelegateCommand(DoCutLoop);
             ToggleCornerCommand = new DelegateCommand(DoToggleCorner);
             SetArcStraightCommand = new DelegateCommand(DoSetArcStraight);
-            MoveMultiPointCommand = new DelegateCommand(() => SetCommand((int)TrimEditor.CmdType.MoveMultiPointCmd));
+            MoveMultiPointCommand = new DelegateCommand(() => SetCommand(TrimEditor.CmdType.MoveMultiPointCmd));
             DoCornersCommand = new DelegateCommand(() => Model.DoCorners());
             DeleteCornersCommand = new DelegateCommand(() => Model.DeleteCorners());
             RepaintGraphicsCommand = new DelegateCommand(() => Model.RepaintGraphics());
@@ -153,59 +153,55 @@ namespace DralaDex.ViewModels
             get { return Visibility.Hidden; }
         }
 
-        /// <summary>
-        /// The int is cast straight to TrimEditor.CmdType, so a value outside that enum is passed
-        /// on unchecked.
-        /// </summary>
-        private void SetCommand(int Command)
+        private void SetCommand(TrimEditor.CmdType command)
         {
-            Model.SetCurrentCmdType((TrimEditor.CmdType)Command);
+            Model.SetCurrentCmdType(command);
             OnPropertyChanged("CurrentToolState");
         }
 
         private void DoSmartEdit()
         {
-            SetCommand((int)TrimEditor.CmdType.SmartEdit);
+            SetCommand(TrimEditor.CmdType.SmartEdit);
         }
 
         private void DoMovePoint()
         {
-            SetCommand((int)TrimEditor.CmdType.MovePointCmd);
+            SetCommand(TrimEditor.CmdType.MovePointCmd);
         }
 
         private void DoInsertPoint()
         {
-            SetCommand((int)TrimEditor.CmdType.InsertPointCmd);
+            SetCommand(TrimEditor.CmdType.InsertPointCmd);
         }
 
         private void DoRemovePoint()
         {
-            SetCommand((int)TrimEditor.CmdType.RemovePointCmd);
+            SetCommand(TrimEditor.CmdType.RemovePointCmd);
         }
 
         private void DoRemoveLoop()
         {
-            SetCommand((int)TrimEditor.CmdType.RemoveLoopCmd);
+            SetCommand(TrimEditor.CmdType.RemoveLoopCmd);
         }
 
         private void DoMergeSplitLoops()
         {
-            SetCommand((int)TrimEditor.CmdType.MergeSplitLoopsCmd);
+            SetCommand(TrimEditor.CmdType.MergeSplitLoopsCmd);
         }
 
         private void DoCutLoop()
         {
-            SetCommand((int)TrimEditor.CmdType.CutLoopCmd);
+            SetCommand(TrimEditor.CmdType.CutLoopCmd);
         }
 
         private void DoToggleCorner()
         {
-            SetCommand((int)TrimEditor.CmdType.ToggleCornerCmd);
+            SetCommand(TrimEditor.CmdType.ToggleCornerCmd);
         }
 
         private void DoSetArcStraight()
         {
-            SetCommand((int)TrimEditor.CmdType.SetArcStraightCmd);
+            SetCommand(TrimEditor.CmdType.SetArcStraightCmd);
         }
 
         /// <summary>

@@ -44,7 +44,7 @@ namespace DralaDex.Views
             queryString["email"] = this.Email.Text;
             // The category sent is the selected item's Tag, not its visible text. An item must be
             // selected, because the cast result and Tag are used unchecked.
-            queryString["category"] = ((this.Category.SelectedItem as ComboBoxItem).Tag.ToString());
+            queryString["category"] = (this.Category.SelectedItem as ComboBoxItem).Tag.ToString();
             Sendfile(queryString);
         }
 
@@ -52,7 +52,7 @@ namespace DralaDex.Views
         {
             // The path is read here on the UI thread, because WPF controls cannot be read from the
             // worker thread below.
-            string at = this.FileAddress.Text;
+            string attachmentPath = this.FileAddress.Text;
             System.Threading.Thread t = new System.Threading.Thread(() =>
             {
 
@@ -62,14 +62,13 @@ namespace DralaDex.Views
                     List<UploadFile> files= new List<UploadFile>();
                     // An empty path sends only the form fields. Otherwise the file is opened and
                     // added as a binary part named "at".
-                    if (at.Length > 0)
+                    if (attachmentPath.Length > 0)
                     {
-                        var fileInfo=new System.IO.FileInfo(at);
+                        var fileInfo=new System.IO.FileInfo(attachmentPath);
                         files.Add(new UploadFile { ContentType = "application/octet-stream", Filename = fileInfo.Name, Name = "at", Stream = fileInfo.OpenRead() });
                     }
                     byte[] responseArray = UploadFile.UploadFiles("http://feedback-service.example/submit.php", files, nvc);
-                    string response_string = new string(Encoding.UTF8.GetChars(responseArray));
-                    ChooseOutput(response_string);
+                    ChooseOutput(new string(Encoding.UTF8.GetChars(responseArray)));
                 }
                 catch
                 {
@@ -90,10 +89,10 @@ namespace DralaDex.Views
 
         void ChooseOutput(string resp)
         {
-            string stripedResp = resp.Trim();
+            string strippedResp = resp.Trim();
             // Only an exact "Okay" after trimming counts as success: "Okay\r\n" passes, but "okay"
             // or "OK" does not.
-            if(stripedResp=="Okay")
+            if(strippedResp=="Okay")
             {
                 Dispatcher.BeginInvoke((Action)delegate()
                 {
