@@ -26,7 +26,7 @@ namespace DralaDex.ViewModels
         private readonly PathDatabase _pathDb;
 
         //Path groups
-        private List<PathGroup> _pathGroup = new List<PathGroup>();
+        private List<PathGroup> _pathGroups = new List<PathGroup>();
 
         #region Event
         public event PropertyChangedEventHandler PropertyChanged;
@@ -122,7 +122,7 @@ namespace DralaDex.ViewModels
         #region Path management
         private void RefreshPathGroups()
         {
-            _pathGroup = new List<PathGroup>();
+            _pathGroups = new List<PathGroup>();
             // Static state shared by every PathGroup; each refresh overwrites it, so only the most
             // recently built view model's database is in effect.
             PathGroup.PathDb = _pathDb;
@@ -133,8 +133,8 @@ namespace DralaDex.ViewModels
             //Add all groups
             for (int i = 0; i < _pathDb.GetNbGroups(); i++)
             {
-                var ng = _pathDb.GetGroup(i);
-                _pathGroup.Add(ng);
+                var group = _pathDb.GetGroup(i);
+                _pathGroups.Add(group);
             }
 
             // A new list instance is raised under the property name so that bound list views
@@ -171,7 +171,7 @@ namespace DralaDex.ViewModels
         /// </summary>
         public List<PathGroup> PathGroups
         {
-            get {return _pathGroup;}
+            get {return _pathGroups;}
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace DralaDex.ViewModels
 
             // Walks checked paths in group order. The same path can appear in several groups, so
             // it is filtered for duplicates below.
-            foreach (Path path in from pathGroup in _pathGroup from path in pathGroup.PathList where path.IsChecked() select path)
+            foreach (Path path in from pathGroup in _pathGroups from path in pathGroup.PathList where path.IsChecked() select path)
             {
                 // Compared by id string rather than by reference, because each wrapper instance
                 // may differ for the same path. The scan is linear per path.

@@ -11,8 +11,8 @@ namespace DralaDex.ViewModels
 
         private readonly ICommand _updatePreviewCommand;
         public ICommand UpdatePreviewCommand { get { return _updatePreviewCommand; } }
-        private readonly ICommand _createGeometryCommand;
-        public ICommand CreateFixtureCommand { get { return _createGeometryCommand; } }
+        private readonly ICommand _createFixtureCommand;
+        public ICommand CreateFixtureCommand { get { return _createFixtureCommand; } }
         private readonly ICommand _editLayoutCommand;
         public ICommand EditLayoutCommand { get { return _editLayoutCommand; } }
         private Visibility _isLockMaskvisible;
@@ -345,7 +345,7 @@ namespace DralaDex.ViewModels
                 Model.BuildHolders();
             });
 
-            _createGeometryCommand = new DelegateCommand(() =>
+            _createFixtureCommand = new DelegateCommand(() =>
             {
                 Model.CreateGeometry();
             });
