@@ -69,7 +69,7 @@ namespace Peltalix
             // Returns null when the native call yields a zero pointer, so a stepping loop can stop
             // on null. Otherwise it returns a new non-owning PathPoint on each call. No
             // pending-exception check is made here.
-            return (cPtr == IntPtr.Zero) ? (PathPoint)null:new PathPoint(cPtr, false);
+            return (cPtr == IntPtr.Zero) ? null : new PathPoint(cPtr, false);
         }
 
         public PathPoint m_currentPathPt
@@ -84,7 +84,7 @@ namespace Peltalix
                 IntPtr cPtr = CorePINVOKE.AxisIterator_m_currentPathPt_get(this.swigCPtr);
                 // Each read makes a fresh wrapper, so two non-null reads are never the same object
                 // even when they wrap one native point.
-                return (cPtr == IntPtr.Zero) ? (PathPoint)null : new PathPoint(cPtr, false);
+                return (cPtr == IntPtr.Zero) ? null : new PathPoint(cPtr, false);
             }
         }
 
@@ -98,7 +98,7 @@ namespace Peltalix
             get
             {
                 IntPtr cPtr = CorePINVOKE.AxisIterator_m_geom_get(this.swigCPtr);
-                return (cPtr == IntPtr.Zero) ? (SWIGTYPE_p_std__shared_ptrT_c5x__PathGeom_t)null : new SWIGTYPE_p_std__shared_ptrT_c5x__PathGeom_t(cPtr, false);
+                return (cPtr == IntPtr.Zero) ? null : new SWIGTYPE_p_std__shared_ptrT_c5x__PathGeom_t(cPtr, false);
             }
         }
         public PathLocation m_start
@@ -111,7 +111,7 @@ namespace Peltalix
             get
             {
                 IntPtr cPtr = CorePINVOKE.AxisIterator_m_start_get(this.swigCPtr);
-                return (cPtr == IntPtr.Zero) ? (PathLocation)null : new PathLocation(cPtr, false);
+                return (cPtr == IntPtr.Zero) ? null : new PathLocation(cPtr, false);
             }
         }
 
@@ -128,7 +128,7 @@ namespace Peltalix
             get
             {
                 IntPtr cPtr = CorePINVOKE.AxisIterator_m_current_get(this.swigCPtr);
-                return (cPtr == IntPtr.Zero) ? (PathLocation)null : new PathLocation(cPtr, false);
+                return (cPtr == IntPtr.Zero) ? null : new PathLocation(cPtr, false);
             }
         }
 
@@ -142,7 +142,7 @@ namespace Peltalix
             get
             {
                 IntPtr cPtr = CorePINVOKE.AxisIterator_m_end_get(this.swigCPtr);
-                return (cPtr == IntPtr.Zero) ? (PathLocation)null : new PathLocation(cPtr, false);
+                return (cPtr == IntPtr.Zero) ? null : new PathLocation(cPtr, false);
             }
         }
     }

@@ -684,15 +684,15 @@ public class PathGeom : global::System.IDisposable {
     return new PathLocation(CorePINVOKE.PathGeom_End(swigCPtr), true);
   }
 
-  public void FindClosestPathPoint(SWIGTYPE_p_Point3D coord, PathPoint pahtPt) {
-    CorePINVOKE.PathGeom_FindClosestPathPoint(swigCPtr, SWIGTYPE_p_Point3D.getCPtr(coord), PathPoint.getCPtr(pahtPt));
+  public void FindClosestPathPoint(SWIGTYPE_p_Point3D coord, PathPoint pathPt) {
+    CorePINVOKE.PathGeom_FindClosestPathPoint(swigCPtr, SWIGTYPE_p_Point3D.getCPtr(coord), PathPoint.getCPtr(pathPt));
     if (CorePINVOKE.SWIGPendingException.Pending) {
       throw CorePINVOKE.SWIGPendingException.Retrieve();
     }
   }
 
-  public void FindClosestPathPointInView(SWIGTYPE_p_Point3D viewCoord, SWIGTYPE_p_ObrerenTransform worldToViewMatrix, PathPoint pahtPt) {
-    CorePINVOKE.PathGeom_FindClosestPathPointInView(swigCPtr, SWIGTYPE_p_Point3D.getCPtr(viewCoord), SWIGTYPE_p_ObrerenTransform.getCPtr(worldToViewMatrix), PathPoint.getCPtr(pahtPt));
+  public void FindClosestPathPointInView(SWIGTYPE_p_Point3D viewCoord, SWIGTYPE_p_ObrerenTransform worldToViewMatrix, PathPoint pathPt) {
+    CorePINVOKE.PathGeom_FindClosestPathPointInView(swigCPtr, SWIGTYPE_p_Point3D.getCPtr(viewCoord), SWIGTYPE_p_ObrerenTransform.getCPtr(worldToViewMatrix), PathPoint.getCPtr(pathPt));
     if (CorePINVOKE.SWIGPendingException.Pending) {
       throw CorePINVOKE.SWIGPendingException.Retrieve();
     }

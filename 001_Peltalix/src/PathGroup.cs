@@ -33,7 +33,7 @@ namespace Peltalix
         public static PathDatabase PathDb { private get; set; }
         /// <summary>
         /// Cache keyed by the id's string form, so every group returns the same Path instance for
-        /// one id. RegistrerPath fills it.
+        /// one id. RegisterPath fills it.
         /// </summary>
         public static Dictionary<string, Path> UuidToPath { private get; set; }
 
@@ -41,7 +41,7 @@ namespace Peltalix
         /// Dictionary.Add throws on a duplicate key, so this is called only for an id not yet
         /// cached, which PathList checks first.
         /// </summary>
-        private static Path RegistrerPath(Path path)
+        private static Path RegisterPath(Path path)
         {
             UuidToPath.Add(path.id.ToString(), path);
             return path;
@@ -61,7 +61,7 @@ namespace Peltalix
                 // the cache and returned; a later read finds both cached. Only each reference's id
                 // is used.
                 return this.paths.Select(
-                    p => UuidToPath.ContainsKey(p.id.ToString()) ? UuidToPath[p.id.ToString()] : RegistrerPath(PathDb.GetPath(p.id)))
+                    p => UuidToPath.ContainsKey(p.id.ToString()) ? UuidToPath[p.id.ToString()] : RegisterPath(PathDb.GetPath(p.id)))
                     .ToList();
             }
         }
@@ -131,7 +131,7 @@ namespace Peltalix
             IntPtr cPtr = CorePINVOKE.PathGroup_New();
             // A zero pointer from the native factory gives null rather than a wrapper. A non-null
             // result owns its native group.
-            return (cPtr == IntPtr.Zero) ? (PathGroup)null : new PathGroup(cPtr, true);
+            return (cPtr == IntPtr.Zero) ? null : new PathGroup(cPtr, true);
         }
 
         public void Init()
@@ -156,7 +156,7 @@ namespace Peltalix
                 IntPtr cPtr = CorePINVOKE.PathGroup_id_get(this.swigCPtr);
                 // The returned uuid does not own its native object, so disposing it never frees
                 // anything.
-                uuid ret = (cPtr == IntPtr.Zero) ? (uuid)null : new uuid(cPtr, false);
+                uuid ret = (cPtr == IntPtr.Zero) ? null : new uuid(cPtr, false);
                 if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
                 return ret;
             }
@@ -190,7 +190,7 @@ namespace Peltalix
             {
                 IntPtr cPtr = CorePINVOKE.PathGroup_paths_get(this.swigCPtr);
                 // Non-owning, like the id getter. Each read creates a new wrapper instance.
-                ObrerenVectorPathRef ret = (cPtr == IntPtr.Zero) ? (ObrerenVectorPathRef)null : new ObrerenVectorPathRef(cPtr, false);
+                ObrerenVectorPathRef ret = (cPtr == IntPtr.Zero) ? null : new ObrerenVectorPathRef(cPtr, false);
                 if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
                 return ret;
             }
@@ -217,7 +217,7 @@ namespace Peltalix
             IntPtr cPtr = CorePINVOKE.PathGroup_Clone(this.swigCPtr);
             // The clone is a separate native group owned by the returned wrapper. It is null if
             // the native call returns a zero pointer.
-            PathGroup ret = (cPtr == IntPtr.Zero) ? (PathGroup)null : new PathGroup(cPtr, true);
+            PathGroup ret = (cPtr == IntPtr.Zero) ? null : new PathGroup(cPtr, true);
             if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
             return ret;
         }
@@ -369,7 +369,7 @@ namespace Peltalix
                 {
                     IntPtr cPtr = CorePINVOKE.PathGroup_PathRef_id_get(this.swigCPtr);
                     // Non-owning, like PathGroup.id. A zero native pointer gives null.
-                    return (cPtr == IntPtr.Zero) ? (uuid)null : new uuid(cPtr, false);
+                    return (cPtr == IntPtr.Zero) ? null : new uuid(cPtr, false);
                 }
             }
 
