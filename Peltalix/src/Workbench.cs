@@ -113,8 +113,8 @@ public class Workbench : IDisposable {
     return ret;
   }
 
-  public virtual void SetPath_WidthColorLevel(Path s1, int mask, bool useConf5) {
-    CorePINVOKE.Workbench_SetPath_WidthColorLevel(swigCPtr, Path.getCPtr(s1), mask, useConf5);
+  public virtual void SetPath_WidthColorLevel(Path path, int mask, bool useConf5) {
+    CorePINVOKE.Workbench_SetPath_WidthColorLevel(swigCPtr, Path.getCPtr(path), mask, useConf5);
     if (CorePINVOKE.SWIGPendingException.Pending) throw CorePINVOKE.SWIGPendingException.Retrieve();
   }
 
